@@ -3,7 +3,6 @@
 using System;
 using System.Windows.Forms;
 
-using ESG.RcWare.SCADA.Runtime.Shared;
 using ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client;
 
 namespace Caldelio

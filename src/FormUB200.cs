@@ -7,6 +7,7 @@ namespace Caldelio
         public string valuemaxreltempcorr;
         public string lastvalue;
         public string format;
+        public string[] READDATA = new string[102];
 
         private System.Threading.Thread thread;
 
