@@ -360,6 +360,7 @@ namespace Caldelio
         /// </summary>
         private void readnastaveni()
         {
+            tabindex = tabControl1.SelectedIndex;
             /*temperature*/
             if (tabControl1.SelectedIndex == 3)
             {
