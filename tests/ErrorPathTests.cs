@@ -9,6 +9,18 @@ namespace Caldelio.Tests
     /// </summary>
     public class ErrorPathTests
     {
+        /// <summary>
+        /// Types the text into the box and presses Enter; the message must show and the box get
+        /// back its old text.
+        /// </summary>
+        private static void EnterRejected(Window w, string box, string text, string caption, string restored)
+        {
+            w.Type(box, text);
+            w.Press(Keys.Enter, true);
+            Window.Answer(caption, DialogResult.OK);
+            w.Expect(box, restored);
+        }
+
         [Fact]
         public void TemperatureBoxesRejectOutOfRangeAndNonNumbersAndRestoreTheText()
         {
@@ -19,14 +31,8 @@ namespace Caldelio.Tests
             }))
             {
                 w.Select(3);
-                w.Type("Tb_Temperature_SetDayHeatingTemp", "250");
-                w.Press(Keys.Enter, true);
-                Window.Answer("Only number (-199,99 -> +199,99)", DialogResult.OK);
-                w.Expect("Tb_Temperature_SetDayHeatingTemp", "21.00");
-                w.Ui(() => w.Get<TextBox>("Tb_Temperature_SetDayHeatingTemp").Text = "abc");
-                w.Press(Keys.Enter, true);
-                Window.Answer("Only number (-199,99 -> +199,99)", DialogResult.OK);
-                w.Expect("Tb_Temperature_SetDayHeatingTemp", "21.00");
+                EnterRejected(w, "Tb_Temperature_SetDayHeatingTemp", "250", "Only number (-199,99 -> +199,99)", "21.00");
+                EnterRejected(w, "Tb_Temperature_SetDayHeatingTemp", "abc", "Only number (-199,99 -> +199,99)", "21.00");
                 Assert.Equal(21.0, w.Value(BacnetObject.OBJECT_ANALOG_VALUE, 5));
 
                 w.Type("Tb_Temperature_SetNightHeatingTemp", "-300");
@@ -36,10 +42,7 @@ namespace Caldelio.Tests
                 Assert.Equal(18.0, w.Value(BacnetObject.OBJECT_ANALOG_VALUE, 6));
 
                 // Inside the -3..3 of the stand-in's file, outside the -1..1 read from AV12/AV13.
-                w.Type("Tb_Temperature_SetTempCorrection", "1.5");
-                w.Press(Keys.Enter, true);
-                Window.Answer("Value out of range", DialogResult.OK);
-                w.Expect("Tb_Temperature_SetTempCorrection", "0.50");
+                EnterRejected(w, "Tb_Temperature_SetTempCorrection", "1.5", "Value out of range", "0.50");
                 Assert.Equal(0.5, w.Value(BacnetObject.OBJECT_ANALOG_VALUE, 2));
             }
         }
@@ -50,21 +53,12 @@ namespace Caldelio.Tests
             using (Window w = new Window())
             {
                 w.Select(2);
-                w.Type("Tb_ControllerSettings_Pband", "7000");
-                w.Press(Keys.Enter, true);
-                Window.Answer("P band", DialogResult.OK);
-                w.Expect("Tb_ControllerSettings_Pband", "2.0");
-                w.Ui(() => w.Get<TextBox>("Tb_ControllerSettings_Pband").Text = "");
-                w.Press(Keys.Enter, true);
-                Window.Answer("P band", DialogResult.OK);
-                w.Expect("Tb_ControllerSettings_Pband", "2.0");
+                EnterRejected(w, "Tb_ControllerSettings_Pband", "7000", "P band", "2.0");
+                EnterRejected(w, "Tb_ControllerSettings_Pband", "", "P band", "2.0");
                 Assert.Equal(20.0, w.Value(BacnetObject.OBJECT_ANALOG_VALUE, 17));
 
                 w.Select(5);
-                w.Type("Tb_Outputs_ManualOverHeat_Value", "150");
-                w.Press(Keys.Enter, true);
-                Window.Answer("Only number (0 -> 100)", DialogResult.OK);
-                w.Expect("Tb_Outputs_ManualOverHeat_Value", "0");
+                EnterRejected(w, "Tb_Outputs_ManualOverHeat_Value", "150", "Only number (0 -> 100)", "0");
                 Assert.Equal(0.0, w.Value(BacnetObject.OBJECT_ANALOG_VALUE, 0));
             }
         }
