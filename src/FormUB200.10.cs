@@ -77,8 +77,8 @@ namespace Caldelio
         {
             try
             {
-                // Keys other than Return skip the write, but the flag below is still cleared on
-                // every key.
+                // Keys other than Return skip the write and keep the flag below, so Leave still
+                // writes the edit.
                 if (e.KeyCode == Keys.Return)
                 {
                     // The accepted span is above -200 up to 199.99, as in the heating handler.
@@ -110,7 +110,10 @@ namespace Caldelio
             }
             // Clearing the flag after Return stops the following Leave from writing the same value
             // a second time.
-            valuechanged = false;
+            if (e.KeyCode == Keys.Return)
+            {
+                valuechanged = false;
+            }
         }
 
         /// <summary>
@@ -194,7 +197,10 @@ namespace Caldelio
                 DialogResult result = MessageBox.Show(text, caption, buttons);
                 Tb_Temperature_SetNightCoolingTemp.Text = lastvalue;
             }
-            valuechanged = false;
+            if (e.KeyCode == Keys.Return)
+            {
+                valuechanged = false;
+            }
         }
 
         private void TbSetNightCoolingTemp_Leave(object sender, EventArgs e)
@@ -273,7 +279,10 @@ namespace Caldelio
                 DialogResult result = MessageBox.Show(text, caption, buttons);
                 Tb_Temperature_SetDepressionCoolingTemp.Text = lastvalue;
             }
-            valuechanged = false;
+            if (e.KeyCode == Keys.Return)
+            {
+                valuechanged = false;
+            }
         }
 
         private void TbSetDepressionCoolingTemp_Leave(object sender, EventArgs e)
@@ -358,7 +367,10 @@ namespace Caldelio
                 DialogResult result = MessageBox.Show(text, caption, buttons);
                 Tb_Temperature_MinRelativeTempCorrection.Text = valueminreltempcorr;
             }
-            valuechanged = false;
+            if (e.KeyCode == Keys.Return)
+            {
+                valuechanged = false;
+            }
         }
 
         private void TbMinRelativeTempCorrection_Leave(object sender, EventArgs e)
@@ -445,7 +457,10 @@ namespace Caldelio
                 DialogResult result = MessageBox.Show(text, caption, buttons);
                 Tb_Temperature_MaxRelativeTempCorrection.Text = valuemaxreltempcorr;
             }
-            valuechanged = false;
+            if (e.KeyCode == Keys.Return)
+            {
+                valuechanged = false;
+            }
         }
 
         private void TbMaxRelativeTempCorrection_Leave(object sender, EventArgs e)
@@ -528,7 +543,10 @@ namespace Caldelio
                 DialogResult result = MessageBox.Show(text, caption, buttons);
                 Tb_Temperature_MinUserSettingsTemp.Text = lastvalue;
             }
-            valuechanged = false;
+            if (e.KeyCode == Keys.Return)
+            {
+                valuechanged = false;
+            }
         }
 
         private void TbMinUserSettingsTemp_Leave(object sender, EventArgs e)

@@ -52,9 +52,12 @@ namespace Caldelio
 				result = MessageBox.Show(message, caption, buttons);
     		Tb_Temperature_MaxUserSettingsTemp.Text = lastvalue;
 			}
-			// This is cleared on every key press, not only on Return. A Leave that follows a
-			// Return therefore skips a second write.
-			valuechanged = false;
+			// This is cleared only on Return, so a Leave that follows a Return skips a second
+			// write.
+			if (e.KeyCode == Keys.Return)
+			{
+				valuechanged = false;
+			}
 		}
 
 		

@@ -88,10 +88,8 @@ namespace Caldelio
                         DialogResult result = MessageBox.Show(text, caption, buttons);
                         Tb_ControllerSettings_Pband.Text = lastvalue;
                     }
+                    valuechanged = false;
                 }
-                // Cleared after every key, not only Return. A later Leave then writes only if
-                // valuechanged is set again after this key.
-                valuechanged = false;
             }
             catch (Exception)
             {
@@ -105,8 +103,8 @@ namespace Caldelio
 
         private void TbPband_Leave(object sender, EventArgs e)
         {
-            // Leave only writes when valuechanged was set since the last key press, so moving
-            // focus away without editing sends nothing.
+            // Leave only writes when valuechanged was set since the last Return or Leave, so
+            // moving focus away without editing sends nothing.
             if (valuechanged)
             {
                 try

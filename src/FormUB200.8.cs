@@ -104,9 +104,12 @@ namespace Caldelio
                 result = MessageBox.Show(message, title, buttons);
                 Tb_Temperature_SetTempCorrection.Text = lastvalue;
             }
-            // Runs on every key press, so typing after a rejected Enter sets it again through the
-            // change handling.
-            valuechanged = false;
+            // Only Enter clears it, so the following Leave does not write the same value again.
+            // Any other key leaves a pending edit for Leave to write.
+            if (e.KeyCode == Keys.Enter)
+            {
+                valuechanged = false;
+            }
         }
         /// <summary>
         /// Writes on focus loss only if the text changed since the last load or write. It uses the
@@ -211,7 +214,10 @@ namespace Caldelio
                 result = MessageBox.Show(message, title, buttons);
                 Tb_Temperature_SetDayHeatingTemp.Text = lastvalue;
             }
-            valuechanged = false;
+            if (e.KeyCode == Keys.Enter)
+            {
+                valuechanged = false;
+            }
         }
         /// <summary>
         /// Same as the Enter key path but runs only when valuechanged is set.
@@ -314,7 +320,10 @@ namespace Caldelio
                 result = MessageBox.Show(message, title, buttons);
                 Tb_Temperature_SetNightHeatingTemp.Text = lastvalue;
             }
-            valuechanged = false;
+            if (e.KeyCode == Keys.Enter)
+            {
+                valuechanged = false;
+            }
         }
 
 
@@ -416,7 +425,10 @@ namespace Caldelio
                 result = MessageBox.Show(message, title, buttons);
                 Tb_Temperature_SetDepressionHeatingTemp.Text = lastvalue;
             }
-            valuechanged = false;
+            if (e.KeyCode == Keys.Enter)
+            {
+                valuechanged = false;
+            }
         }
     }
 }

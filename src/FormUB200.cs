@@ -635,9 +635,13 @@ namespace Caldelio
         private void writemaskvalue(long mask,long value,int index, ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress address)
         {
             readvalue(index, address, "{0:F0}");
-            // Convert.ToInt64 throws if READDATA[index] is not a whole number, for example when it
-            // is empty or holds an error text.
-            long x = System.Convert.ToInt64(READDATA[index]);
+            // Nothing is written if READDATA[index] is not a whole number, for example when the
+            // read failed and the user declined to retry.
+            long x;
+            if (!long.TryParse(READDATA[index], out x))
+            {
+                return;
+            }
             x &= ~mask;
             x |= value;
             writevalue(x, address);

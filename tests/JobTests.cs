@@ -116,8 +116,11 @@ namespace Caldelio.Tests
                 w.Press(Keys.Enter);
                 Assert.Equal(25.0, w.Value(BacnetObject.OBJECT_ANALOG_VALUE, 17));
                 Assert.Equal("2.5", w.Text("Tb_ControllerSettings_Pband"));
+                w.Type("Tb_ControllerSettings_Pband", "3");
+                w.Press(Keys.Right);
 
                 w.Type("Tb_ControllerSettings_Iconst", "450");
+                Assert.Equal(30.0, w.Value(BacnetObject.OBJECT_ANALOG_VALUE, 17));
                 w.Press(Keys.Enter);
                 Assert.Equal(450.0, w.Value(BacnetObject.OBJECT_ANALOG_VALUE, 18));
                 Assert.Equal("450", w.Text("Tb_ControllerSettings_Iconst"));
@@ -159,6 +162,20 @@ namespace Caldelio.Tests
                 w.Type("Tb_Temperature_SetTempCorrection", "-2");
                 w.Press(Keys.Enter);
                 Assert.Equal(-2.0, w.Value(BacnetObject.OBJECT_ANALOG_VALUE, 2));
+
+                // A key that changes no text keeps the edit pending, so leaving the box writes it.
+                string[] boxes = { "SetTempCorrection", "SetDayHeatingTemp", "SetNightHeatingTemp", "SetDepressionHeatingTemp", "SetDayCoolingTemp", "SetNightCoolingTemp", "SetDepressionCoolingTemp", "MinRelativeTempCorrection", "MaxRelativeTempCorrection", "MinUserSettingsTemp", "MaxUserSettingsTemp" };
+                uint[] instances = { 2, 5, 6, 7, 8, 9, 10, 12, 13, 14, 15 };
+                foreach (string box in boxes)
+                {
+                    w.Type("Tb_Temperature_" + box, box == "MinRelativeTempCorrection" ? "-1" : "1");
+                    w.Press(Keys.Right);
+                }
+                w.Ui(() => w.Get<TextBox>("Tb_Temperature_SetTempCorrection").Focus());
+                for (int i = 0; i < boxes.Length; i++)
+                {
+                    Assert.Equal(boxes[i] == "MinRelativeTempCorrection" ? -1.0 : 1.0, w.Value(BacnetObject.OBJECT_ANALOG_VALUE, instances[i]));
+                }
             }
         }
 
