@@ -166,15 +166,16 @@ namespace Caldelio.Tests
                 // A key that changes no text keeps the edit pending, so leaving the box writes it.
                 string[] boxes = { "SetTempCorrection", "SetDayHeatingTemp", "SetNightHeatingTemp", "SetDepressionHeatingTemp", "SetDayCoolingTemp", "SetNightCoolingTemp", "SetDepressionCoolingTemp", "MinRelativeTempCorrection", "MaxRelativeTempCorrection", "MinUserSettingsTemp", "MaxUserSettingsTemp" };
                 uint[] instances = { 2, 5, 6, 7, 8, 9, 10, 12, 13, 14, 15 };
-                foreach (string box in boxes)
+                double[] values = { 1, 1, 1, 1, 1, 1, 1, -1, 1, 1, 1 };
+                for (int i = 0; i < boxes.Length; i++)
                 {
-                    w.Type("Tb_Temperature_" + box, box == "MinRelativeTempCorrection" ? "-1" : "1");
+                    w.Type("Tb_Temperature_" + boxes[i], values[i].ToString());
                     w.Press(Keys.Right);
                 }
                 w.Ui(() => w.Get<TextBox>("Tb_Temperature_SetTempCorrection").Focus());
                 for (int i = 0; i < boxes.Length; i++)
                 {
-                    Assert.Equal(boxes[i] == "MinRelativeTempCorrection" ? -1.0 : 1.0, w.Value(BacnetObject.OBJECT_ANALOG_VALUE, instances[i]));
+                    Assert.Equal(values[i], w.Value(BacnetObject.OBJECT_ANALOG_VALUE, instances[i]));
                 }
             }
         }
