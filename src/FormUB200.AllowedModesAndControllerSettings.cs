@@ -23,18 +23,18 @@ namespace Caldelio
                     // The presence-mode object gets 1 whether the box is ticked or not, so this
                     // write does not carry the checkbox state. The state travels only in the
                     // masked write that follows.
-                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 12), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode Present_Value 
+                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode Present_Value 
                     // The mask 0x2000 limits the change to bit 13 of the status word; the other
                     // bits keep their value. The 25 is passed through unchanged, and the same 25
                     // goes with the same status object in every presence-mode handler.
-                    writemaskvalue(0x2000, 0x2000, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analog_value, 20), BacnetProperty.present_value, BacnetValueType.REAL, typeof(double), -1));         //96.Heater_Controller_Status  Bit 13: Mode PreAuto
+                    writemaskvalue(0x2000, 0x2000, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));         //96.Heater_Controller_Status  Bit 13: Mode PreAuto
                 }
                 else
                 {
-                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 12), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode Present_Value 
+                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode Present_Value 
                     // The same mask with value 0 clears bit 13, so unticking undoes exactly what
                     // ticking set and leaves the bits of the other presence modes alone.
-                    writemaskvalue(0x2000, 0x0000, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analog_value, 20), BacnetProperty.present_value, BacnetValueType.REAL, typeof(double), -1));         //96.Heater_Controller_Status  Bit 13: Mode OFF
+                    writemaskvalue(0x2000, 0x0000, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));         //96.Heater_Controller_Status  Bit 13: Mode OFF
                 }
             }
         }
@@ -49,15 +49,15 @@ namespace Caldelio
             {
                 if (Chb_PresenceMode_Allowed_Auto.Checked == true)
                 {
-                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 12), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode Present_Value 
+                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode Present_Value 
                     // Mask and value 0x4000 set bit 14 only. The trailing comment calls this bit
                     // PreAuto like bit 13, but the mask shows a separate bit.
-                    writemaskvalue(0x4000, 0x4000, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analog_value, 20), BacnetProperty.present_value, BacnetValueType.REAL, typeof(double), -1));         //96.Heater_Controller_Status  Bit 14: Mode PreAuto
+                    writemaskvalue(0x4000, 0x4000, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));         //96.Heater_Controller_Status  Bit 14: Mode PreAuto
                 }
                 else
                 {
-                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 12), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode Present_Value 
-                    writemaskvalue(0x4000, 0x0000, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analog_value, 20), BacnetProperty.present_value, BacnetValueType.REAL, typeof(double), -1));         //96.Heater_Controller_Status  Bit 14: Mode OFF
+                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode Present_Value 
+                    writemaskvalue(0x4000, 0x0000, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));         //96.Heater_Controller_Status  Bit 14: Mode OFF
                 }
             }
         }
@@ -72,13 +72,13 @@ namespace Caldelio
             {
                 if (Chb_PresenceMode_Allowed_Party.Checked == true)
                 {
-                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 12), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode Present_Value 
-                    writemaskvalue(0x8000, 0x8000, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analog_value, 20), BacnetProperty.present_value, BacnetValueType.REAL, typeof(double), -1));         //96.Heater_Controller_Status  Bit 15: Mode Party
+                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode Present_Value 
+                    writemaskvalue(0x8000, 0x8000, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));         //96.Heater_Controller_Status  Bit 15: Mode Party
                 }
                 else
                 {
-                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 12), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode Present_Value 
-                    writemaskvalue(0x8000, 0x0000, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analog_value, 20), BacnetProperty.present_value, BacnetValueType.REAL, typeof(double), -1));         //96.Heater_Controller_Status  Bit 15: Mode OFF
+                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode Present_Value 
+                    writemaskvalue(0x8000, 0x0000, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));         //96.Heater_Controller_Status  Bit 15: Mode OFF
                 }
             }
         }
@@ -94,7 +94,7 @@ namespace Caldelio
             {
                 if (Rb_ControllerSettings_PresenceMode_Hotel.Checked == true)
                 {
-                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 2), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1);                                                     //234.Controller_Settings 
+                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 2), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);                                                     //234.Controller_Settings 
                     // Hotel is written as 0 to the settings object, which is the reverse of the
                     // other radio handlers, where checked means 1.
                     writevalue(0, address);
@@ -107,7 +107,7 @@ namespace Caldelio
                 }
                 else
                 {
-                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 2), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1);                                                     //234.Controller_Settings 
+                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 2), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);                                                     //234.Controller_Settings 
                     writevalue(1, address);
                     groupBox10.Enabled = true;
                     groupBox9.Enabled = false;
@@ -125,12 +125,12 @@ namespace Caldelio
             {
                 if (Rb_ControllerSettings_TempCorr_Absolute.Checked == true)
                 {
-                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 3), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1);                                                     //235.Controller_Settings2 
+                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 3), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);                                                     //235.Controller_Settings2 
                     writevalue(1, address);
                 }
                 else
                 {
-                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 3), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1);                                                     //235.Controller_Settings2 
+                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 3), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);                                                     //235.Controller_Settings2 
                     writevalue(0, address);
                 }
             }
@@ -146,12 +146,12 @@ namespace Caldelio
             {
                 if (Rb_ControllerSettings_ValveExcercise_ON.Checked == true)
                 {
-                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 4), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1);                                                     //236.Controller_Settings3 
+                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 4), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);                                                     //236.Controller_Settings3 
                     writevalue(1, address);
                 }
                 else
                 {
-                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 4), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1);                                                     //236.Controller_Settings3 
+                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 4), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);                                                     //236.Controller_Settings3 
                     writevalue(0, address);
                 }
             }
@@ -167,12 +167,12 @@ namespace Caldelio
             {
                 if (Chb_ControllerSettings_Valvepolarity_NO.Checked == true)
                 {
-                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 5), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1);                                                     //237.Controller_Settings4 
+                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 5), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);                                                     //237.Controller_Settings4 
                     writevalue(1, address);
                 }
                 else
                 {
-                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 5), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1);                                                     //237.Controller_Settings4 
+                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 5), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);                                                     //237.Controller_Settings4 
                     writevalue(0, address);
                 }
             }
@@ -187,12 +187,12 @@ namespace Caldelio
             {
                 if (Rb_ControllerSettings_ResetTempCorrection_Enable.Checked == true)
                 {
-                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 6), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1);                                                     //238.Controller_Settings5 
+                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 6), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);                                                     //238.Controller_Settings5 
                     writevalue(1, address);
                 }
                 else
                 {
-                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 6), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1);                                                     //238.Controller_Settings5 
+                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 6), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);                                                     //238.Controller_Settings5 
                     writevalue(0, address);
                 }
             }
@@ -207,12 +207,12 @@ namespace Caldelio
             {
                 if (Chb_ControllerSettings_RegulationType_PI.Checked == true)
                 {
-                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 7), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1);                                                     //239.Controller_Settings6 
+                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 7), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);                                                     //239.Controller_Settings6 
                     writevalue(1, address);
                 }
                 else
                 {
-                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 7), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1);                                                     //239.Controller_Settings6 
+                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 7), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);                                                     //239.Controller_Settings6 
                     writevalue(0, address);
                 }
             }
@@ -229,16 +229,16 @@ namespace Caldelio
             {
                 if (Chb_ControllerSettings_HeatOnly_Enable.Checked == true)
                 {
-                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 12), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1));           //244.Presence_Mode 
+                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));           //244.Presence_Mode 
                     // Mask 1, value 1 sets bit 0 and leaves the other bits alone. The cooling-only
                     // handler uses bit 1 of the same word, and nothing in this code clears one
                     // when the other is set, so both can be set together.
-                    writemaskvalue(1, 1, 24, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analog_value, 19), BacnetProperty.present_value, BacnetValueType.REAL, typeof(double), -1));         //95.Controller_Status Bit 0: Mode Heating Only
+                    writemaskvalue(1, 1, 24, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 19), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));         //95.Controller_Status Bit 0: Mode Heating Only
                 }
                 else
                 {
-                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 12), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode
-                    writemaskvalue(1, 0, 24, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analog_value, 19), BacnetProperty.present_value, BacnetValueType.REAL, typeof(double), -1));         //95.Controller_Status Bit 0: Mode Heating Only
+                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode
+                    writemaskvalue(1, 0, 24, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 19), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));         //95.Controller_Status Bit 0: Mode Heating Only
                 }
             }
         }
@@ -253,13 +253,13 @@ namespace Caldelio
             {
                 if (Chb_ControllerSettings_CoolOnly_Enable.Checked == true)
                 {
-                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 12), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode
-                    writemaskvalue(2, 2, 24, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analog_value, 19), BacnetProperty.present_value, BacnetValueType.REAL, typeof(double), -1));         //95.Controller_Status  Bit 1: Mode Cooling Only
+                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode
+                    writemaskvalue(2, 2, 24, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 19), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));         //95.Controller_Status  Bit 1: Mode Cooling Only
                 }
                 else
                 {
-                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 12), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode
-                    writemaskvalue(2, 0, 24, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analog_value, 19), BacnetProperty.present_value, BacnetValueType.REAL, typeof(double), -1));         //95.Controller_Status  Bit 1: Mode Cooling Only
+                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode
+                    writemaskvalue(2, 0, 24, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 19), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));         //95.Controller_Status  Bit 1: Mode Cooling Only
                 }
             }
         }
@@ -275,13 +275,13 @@ namespace Caldelio
             {
                 if (Chb_ControllerSettings_Showmode_Temp.Checked == true)
                 {
-                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 12), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode
-                    writemaskvalue(4, 4, 24, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analog_value, 19), BacnetProperty.present_value, BacnetValueType.REAL, typeof(double), -1));         //95.Controller_Status  Bit2: Temparature 
+                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode
+                    writemaskvalue(4, 4, 24, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 19), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));         //95.Controller_Status  Bit2: Temparature 
                 }
                 else
                 {
-                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 12), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode
-                    writemaskvalue(4, 0, 24, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analog_value, 19), BacnetProperty.present_value, BacnetValueType.REAL, typeof(double), -1));         //95.Controller_Status  Bit2: Temparature
+                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode
+                    writemaskvalue(4, 0, 24, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 19), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));         //95.Controller_Status  Bit2: Temparature
                 }
             }
         }
@@ -295,13 +295,13 @@ namespace Caldelio
             {
                 if (Chb_ControllerSettings_Showmode_OutTemp.Checked == true)
                 {
-                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 12), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode
-                    writemaskvalue(8, 8, 24, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analog_value, 19), BacnetProperty.present_value, BacnetValueType.REAL, typeof(double), -1));         //95.Controller_Status  Bit3: outside temp 
+                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode
+                    writemaskvalue(8, 8, 24, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 19), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));         //95.Controller_Status  Bit3: outside temp 
                 }
                 else
                 {
-                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 12), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode
-                    writemaskvalue(8, 0, 24, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analog_value, 19), BacnetProperty.present_value, BacnetValueType.REAL, typeof(double), -1));         //95.Controller_Status  Bit3: outside temp
+                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode
+                    writemaskvalue(8, 0, 24, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 19), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));         //95.Controller_Status  Bit3: outside temp
                 }
             }
         }
@@ -316,13 +316,13 @@ namespace Caldelio
             {
                 if (Chb_ControllerSettings_Showmode_Time.Checked == true)
                 {
-                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 12), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode
-                    writemaskvalue(16, 16, 24, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analog_value, 19), BacnetProperty.present_value, BacnetValueType.REAL, typeof(double), -1));         //95.Controller_Status  Bit4: Time
+                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode
+                    writemaskvalue(16, 16, 24, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 19), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));         //95.Controller_Status  Bit4: Time
                 }
                 else
                 {
-                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binary_value, 12), BacnetProperty.present_value, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode
-                    writemaskvalue(16, 0, 24, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analog_value, 19), BacnetProperty.present_value, BacnetValueType.REAL, typeof(double), -1));         //95.Controller_Status  Bit4: Time
+                    writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));            //244.Presence_Mode
+                    writemaskvalue(16, 0, 24, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 19), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));         //95.Controller_Status  Bit4: Time
                 }
             }
         }

@@ -23,7 +23,7 @@ namespace Caldelio
                         // Analog value instance 7 holds this setpoint. It must stay paired with
                         // slot 12 of READDATA in the readvalue call, or the box will show another
                         // setpoint's readback.
-                        BacnetFullAddress setDepressionHeatingTemp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.ObjectAnalogValue, 7), BacnetProperty.PropPresentValue, BacnetValueType.BacnetReal, typeof(double), -1);
+                        BacnetFullAddress setDepressionHeatingTemp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 7), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
                         // The text is parsed a second time here. It already passed the range check
                         // above, so it is written as the same double.
                         writevalue(Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text), setDepressionHeatingTemp);
@@ -85,7 +85,7 @@ namespace Caldelio
                     if ((Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= -200d))
                     {
                         // Analog value instance 8 pairs with READDATA slot 13.
-                        BacnetFullAddress setDayCoolingTemp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.ObjectAnalogValue, 8), BacnetProperty.PropPresentValue, BacnetValueType.BacnetReal, typeof(double), -1);
+                        BacnetFullAddress setDayCoolingTemp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 8), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
                         writevalue(Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text), setDayCoolingTemp);
                         readvalue(13, setDayCoolingTemp, "{0:F2}");
                         Tb_Temperature_SetDayCoolingTemp.Text = READDATA[13];
@@ -129,7 +129,7 @@ namespace Caldelio
                     {
                         // The object and slot must stay identical to the KeyDown handler, so both
                         // paths write and show the same setpoint.
-                        BacnetFullAddress setDayCoolingTemp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.ObjectAnalogValue, 8), BacnetProperty.PropPresentValue, BacnetValueType.BacnetReal, typeof(double), -1);
+                        BacnetFullAddress setDayCoolingTemp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 8), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
                         writevalue(Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text), setDayCoolingTemp);
                         readvalue(13, setDayCoolingTemp, "{0:F2}");
                         Tb_Temperature_SetDayCoolingTemp.Text = READDATA[13];
@@ -174,7 +174,7 @@ namespace Caldelio
                     if ((Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= -200d))
                     {
                         // Analog value instance 9 pairs with READDATA slot 14.
-                        BacnetFullAddress setNightCoolingTemp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.ObjectAnalogValue, 9), BacnetProperty.PropPresentValue, BacnetValueType.BacnetReal, typeof(double), -1);
+                        BacnetFullAddress setNightCoolingTemp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 9), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
                         writevalue(Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text), setNightCoolingTemp);
                         readvalue(14, setNightCoolingTemp, "{0:F2}");
                         Tb_Temperature_SetNightCoolingTemp.Text = READDATA[14];
@@ -212,7 +212,7 @@ namespace Caldelio
                     if ((Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= -200d))
                     {
                         // Same object and slot as the KeyDown path, instance 9 and slot 14.
-                        BacnetFullAddress setNightCoolingTemp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.ObjectAnalogValue, 9), BacnetProperty.PropPresentValue, BacnetValueType.BacnetReal, typeof(double), -1);
+                        BacnetFullAddress setNightCoolingTemp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 9), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
                         writevalue(Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text), setNightCoolingTemp);
                         readvalue(14, setNightCoolingTemp, "{0:F2}");
                         Tb_Temperature_SetNightCoolingTemp.Text = READDATA[14];
@@ -256,7 +256,7 @@ namespace Caldelio
                     if ((Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= -200d))
                     {
                         // Analog value instance 10 pairs with READDATA slot 15.
-                        BacnetFullAddress setDepressionCoolingTemp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.ObjectAnalogValue, 10), BacnetProperty.PropPresentValue, BacnetValueType.BacnetReal, typeof(double), -1);
+                        BacnetFullAddress setDepressionCoolingTemp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 10), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
                         writevalue(Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text), setDepressionCoolingTemp);
                         readvalue(15, setDepressionCoolingTemp, "{0:F2}");
                         Tb_Temperature_SetDepressionCoolingTemp.Text = READDATA[15];
@@ -294,7 +294,7 @@ namespace Caldelio
                     if ((Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= -200d))
                     {
                         // Same object and slot as the KeyDown path, instance 10 and slot 15.
-                        BacnetFullAddress setDepressionCoolingTemp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.ObjectAnalogValue, 10), BacnetProperty.PropPresentValue, BacnetValueType.BacnetReal, typeof(double), -1);
+                        BacnetFullAddress setDepressionCoolingTemp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 10), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
                         writevalue(Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text), setDepressionCoolingTemp);
                         readvalue(15, setDepressionCoolingTemp, "{0:F2}");
                         Tb_Temperature_SetDepressionCoolingTemp.Text = READDATA[15];
@@ -342,7 +342,7 @@ namespace Caldelio
                     if ((Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= 0d) ^ (Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= -200d))
                     {
                         // Analog value instance 12 pairs with READDATA slot 17.
-                        BacnetFullAddress minRelativeTempCorrection = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.ObjectAnalogValue, 12), BacnetProperty.PropPresentValue, BacnetValueType.BacnetReal, typeof(double), -1);
+                        BacnetFullAddress minRelativeTempCorrection = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
                         writevalue(Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text), minRelativeTempCorrection);
                         readvalue(17, minRelativeTempCorrection, "{0:F2}");
                         Tb_Temperature_MinRelativeTempCorrection.Text = READDATA[17];
@@ -382,7 +382,7 @@ namespace Caldelio
                     // Same span as the KeyDown path, above -200 up to 0.
                     if ((Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= 0d) ^ (Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= -200d))
                     {
-                        BacnetFullAddress minRelativeTempCorrection = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.ObjectAnalogValue, 12), BacnetProperty.PropPresentValue, BacnetValueType.BacnetReal, typeof(double), -1);
+                        BacnetFullAddress minRelativeTempCorrection = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
                         writevalue(Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text), minRelativeTempCorrection);
                         readvalue(17, minRelativeTempCorrection, "{0:F2}");
                         Tb_Temperature_MinRelativeTempCorrection.Text = READDATA[17];
@@ -434,7 +434,7 @@ namespace Caldelio
                     if ((Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) <= 0d))
                     {
                         // Analog value instance 13 pairs with READDATA slot 18.
-                        BacnetFullAddress maxRelativeTempCorrection = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.ObjectAnalogValue, 13), BacnetProperty.PropPresentValue, BacnetValueType.BacnetReal, typeof(double), -1);
+                        BacnetFullAddress maxRelativeTempCorrection = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 13), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
                         writevalue(Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text), maxRelativeTempCorrection);
                         readvalue(18, maxRelativeTempCorrection, "{0:F2}");
                         Tb_Temperature_MaxRelativeTempCorrection.Text = READDATA[18];
@@ -472,7 +472,7 @@ namespace Caldelio
                     // Same span as the KeyDown path, above 0 up to 199.99.
                     if ((Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) <= 0d))
                     {
-                        BacnetFullAddress maxRelativeTempCorrection = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.ObjectAnalogValue, 13), BacnetProperty.PropPresentValue, BacnetValueType.BacnetReal, typeof(double), -1);
+                        BacnetFullAddress maxRelativeTempCorrection = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 13), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
                         writevalue(Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text), maxRelativeTempCorrection);
                         readvalue(18, maxRelativeTempCorrection, "{0:F2}");
                         Tb_Temperature_MaxRelativeTempCorrection.Text = READDATA[18];
@@ -520,7 +520,7 @@ namespace Caldelio
                     if ((Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= -200d))
                     {
                         // Analog value instance 14 pairs with READDATA slot 19.
-                        BacnetFullAddress minUserSettingsTemp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.ObjectAnalogValue, 14), BacnetProperty.PropPresentValue, BacnetValueType.BacnetReal, typeof(double), -1);
+                        BacnetFullAddress minUserSettingsTemp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 14), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
                         writevalue(Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text), minUserSettingsTemp);
                         readvalue(19, minUserSettingsTemp, "{0:F2}");
                         Tb_Temperature_MinUserSettingsTemp.Text = READDATA[19];
@@ -558,7 +558,7 @@ namespace Caldelio
                     if ((Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= -200d))
                     {
                         // Same object and slot as the KeyDown path, instance 14 and slot 19.
-                        BacnetFullAddress minUserSettingsTemp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.ObjectAnalogValue, 14), BacnetProperty.PropPresentValue, BacnetValueType.BacnetReal, typeof(double), -1);
+                        BacnetFullAddress minUserSettingsTemp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 14), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
                         writevalue(Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text), minUserSettingsTemp);
                         readvalue(19, minUserSettingsTemp, "{0:F2}");
                         Tb_Temperature_MinUserSettingsTemp.Text = READDATA[19];

@@ -21,31 +21,31 @@ namespace Caldelio
                     // keep the same order.
                     this.writevalue(1,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.BinaryValue, 12),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Enumerated, typeof(int), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.ENUMERATED, typeof(int), -1));
                     // The mask is 128 (bit 7). When checked, the value equals the mask; when
                     // unchecked, the value is 0. The two branches differ only in that one bit.
                     this.writemaskvalue(128, 128, 25,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.AnalogValue, 20),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Real, typeof(double), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.REAL, typeof(double), -1));
                 }
                 else
                 {
                     this.writevalue(1,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.BinaryValue, 12),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Enumerated, typeof(int), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.ENUMERATED, typeof(int), -1));
                     // Same mask of 128 with a value of 0. This is the counterpart of the checked
                     // branch for bit 7.
                     this.writemaskvalue(128, 0, 25,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.AnalogValue, 20),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Real, typeof(double), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.REAL, typeof(double), -1));
 
                 }
 
@@ -64,29 +64,29 @@ namespace Caldelio
                 {
                     this.writevalue(1,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.BinaryValue, 12),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Enumerated, typeof(int), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.ENUMERATED, typeof(int), -1));
                     // Mask 256 with a value of 256 sets bit 8.
                     this.writemaskvalue(256, 256, 25,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.AnalogValue, 20),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Real, typeof(double), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.REAL, typeof(double), -1));
                 }
                 else
                 {
                     this.writevalue(1,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.BinaryValue, 12),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Enumerated, typeof(int), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.ENUMERATED, typeof(int), -1));
                     // Mask 256 with a value of 0 clears bit 8.
                     this.writemaskvalue(256, 0, 25,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.AnalogValue, 20),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Real, typeof(double), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.REAL, typeof(double), -1));
 
                 }
             }
@@ -103,29 +103,29 @@ namespace Caldelio
                 {
                     this.writevalue(1,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.BinaryValue, 12),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Enumerated, typeof(int), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.ENUMERATED, typeof(int), -1));
                     // Mask 1024 with a value of 1024 sets bit 10.
                     this.writemaskvalue(1024, 1024, 25,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.AnalogValue, 20),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Real, typeof(double), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.REAL, typeof(double), -1));
                 }
                 else
                 {
                     this.writevalue(1,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.BinaryValue, 12),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Enumerated, typeof(int), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.ENUMERATED, typeof(int), -1));
                     // Mask 1024 with a value of 0 clears bit 10.
                     this.writemaskvalue(1024, 0, 25,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.AnalogValue, 20),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Real, typeof(double), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.REAL, typeof(double), -1));
 
                 }
             }
@@ -160,9 +160,9 @@ namespace Caldelio
                         // again here rather than reused from the check.
                         this.writevalue(Convert.ToDouble(TbOutsideTemp.Text),
                         new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                        ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.AnalogValue, 11),
-                        BacnetProperty.PresentValue,
-                        BacnetValueType.Real, typeof(double), -1));
+                        ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 11),
+                        BacnetProperty.PRESENT_VALUE,
+                        BacnetValueType.REAL, typeof(double), -1));
                     }
                     else
                     {
@@ -213,9 +213,9 @@ namespace Caldelio
                 {
                     this.writevalue(Convert.ToDouble(TbOutsideTemp.Text),
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.AnalogValue, 11),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Real, typeof(double), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 11),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.REAL, typeof(double), -1));
                 }
                 else
                 {
@@ -264,9 +264,9 @@ namespace Caldelio
                     // buttons respectively. It is written as Unsigned.
                     this.writevalue(1,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.MultistateValue, 0),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Unsigned, typeof(int), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_MULTI_STATE_VALUE, 0),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.UNSIGNED_INT, typeof(int), -1));
                 }
             }
         }
@@ -278,7 +278,7 @@ namespace Caldelio
                 if (this.Rb_PresenceMode_SET_Precomfort.Checked == true)
                 {
                     // Precomfort writes 2 to multistate value 0.
-                    this.writevalue(2, new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice, ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.MultistateValue, 0), BacnetProperty.PresentValue, BacnetValueType.Unsigned, typeof(int), -1));
+                    this.writevalue(2, new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice, ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_MULTI_STATE_VALUE, 0), BacnetProperty.PRESENT_VALUE, BacnetValueType.UNSIGNED_INT, typeof(int), -1));
                 }
             }
         }
@@ -290,7 +290,7 @@ namespace Caldelio
                 if (this.Rb_PresenceMode_SET_Economy.Checked == true)
                 {
                     // Economy writes 3 to multistate value 0.
-                    this.writevalue(3, new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice, ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.MultistateValue, 0), BacnetProperty.PresentValue, BacnetValueType.Unsigned, typeof(int), -1));
+                    this.writevalue(3, new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice, ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_MULTI_STATE_VALUE, 0), BacnetProperty.PRESENT_VALUE, BacnetValueType.UNSIGNED_INT, typeof(int), -1));
                 }
             }
         }
@@ -306,7 +306,7 @@ namespace Caldelio
                 if (this.Rb_PresenceMode_SET_Day.Checked == true)
                 {
                     // Day writes 1 to multistate value 1.
-                    this.writevalue(1, new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice, ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.MultistateValue, 1), BacnetProperty.PresentValue, BacnetValueType.Unsigned, typeof(int), -1));
+                    this.writevalue(1, new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice, ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_MULTI_STATE_VALUE, 1), BacnetProperty.PRESENT_VALUE, BacnetValueType.UNSIGNED_INT, typeof(int), -1));
                 }
             }
         }
@@ -318,7 +318,7 @@ namespace Caldelio
                 if (this.Rb_PresenceMode_SET_Night.Checked == true)
                 {
                     // Night writes 2 to multistate value 1.
-                    this.writevalue(2, new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice, ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.MultistateValue, 1), BacnetProperty.PresentValue, BacnetValueType.Unsigned, typeof(int), -1));
+                    this.writevalue(2, new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice, ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_MULTI_STATE_VALUE, 1), BacnetProperty.PRESENT_VALUE, BacnetValueType.UNSIGNED_INT, typeof(int), -1));
                 }
             }
         }
@@ -330,7 +330,7 @@ namespace Caldelio
                 if (this.Rb_PresenceMode_SET_Depression.Checked == true)
                 {
                     // Depression writes 3 to multistate value 1.
-                    this.writevalue(3, new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice, ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.MultistateValue, 1), BacnetProperty.PresentValue, BacnetValueType.Unsigned, typeof(int), -1));
+                    this.writevalue(3, new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice, ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_MULTI_STATE_VALUE, 1), BacnetProperty.PRESENT_VALUE, BacnetValueType.UNSIGNED_INT, typeof(int), -1));
                 }
             }
         }
@@ -342,7 +342,7 @@ namespace Caldelio
                 if (this.Rb_PresenceMode_SET_Auto.Checked == true)
                 {
                     // Auto writes 4 to multistate value 1.
-                    this.writevalue(4, new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice, ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.MultistateValue, 1), BacnetProperty.PresentValue, BacnetValueType.Unsigned, typeof(int), -1));
+                    this.writevalue(4, new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice, ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_MULTI_STATE_VALUE, 1), BacnetProperty.PRESENT_VALUE, BacnetValueType.UNSIGNED_INT, typeof(int), -1));
                 }
             }
         }
@@ -354,7 +354,7 @@ namespace Caldelio
                 if (this.Rb_PresenceMode_SET_Party.Checked == true)
                 {
                     // Party writes 5 to multistate value 1.
-                    this.writevalue(5, new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice, ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.MultistateValue, 1), BacnetProperty.PresentValue, BacnetValueType.Unsigned, typeof(int), -1));
+                    this.writevalue(5, new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice, ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_MULTI_STATE_VALUE, 1), BacnetProperty.PRESENT_VALUE, BacnetValueType.UNSIGNED_INT, typeof(int), -1));
                 }
             }
         }
@@ -371,28 +371,28 @@ namespace Caldelio
                 {
                     this.writevalue(1,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.BinaryValue, 12),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Enumerated, typeof(int), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.ENUMERATED, typeof(int), -1));
                     // Comfort uses mask 2048 (bit 11).
                     this.writemaskvalue(2048, 2048, 25,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.AnalogValue, 20),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Real, typeof(double), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.REAL, typeof(double), -1));
                 }
                 else
                 {
                     this.writevalue(1,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.BinaryValue, 12),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Enumerated, typeof(int), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.ENUMERATED, typeof(int), -1));
                     this.writemaskvalue(2048, 0, 25,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.AnalogValue, 20),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Real, typeof(double), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.REAL, typeof(double), -1));
 
                 }
             }
@@ -406,28 +406,28 @@ namespace Caldelio
                 {
                     this.writevalue(1,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.BinaryValue, 12),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Enumerated, typeof(int), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.ENUMERATED, typeof(int), -1));
                     // Precomfort uses mask 4096 (bit 12).
                     this.writemaskvalue(4096, 4096, 25,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.AnalogValue, 20),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Real, typeof(double), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.REAL, typeof(double), -1));
                 }
                 else
                 {
                     this.writevalue(1,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.BinaryValue, 12),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Enumerated, typeof(int), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.ENUMERATED, typeof(int), -1));
                     this.writemaskvalue(4096, 0, 25,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.AnalogValue, 20),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Real, typeof(double), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.REAL, typeof(double), -1));
 
                 }
             }
@@ -441,28 +441,28 @@ namespace Caldelio
                 {
                     this.writevalue(1,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.BinaryValue, 12),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Enumerated, typeof(int), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.ENUMERATED, typeof(int), -1));
                     // Economy uses mask 8192 (bit 13).
                     this.writemaskvalue(8192, 8192, 25,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.AnalogValue, 20),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Real, typeof(double), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.REAL, typeof(double), -1));
                 }
                 else
                 {
                     this.writevalue(1,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.BinaryValue, 12),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Enumerated, typeof(int), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.ENUMERATED, typeof(int), -1));
                     this.writemaskvalue(8192, 0, 25,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.AnalogValue, 20),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Real, typeof(double), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.REAL, typeof(double), -1));
 
                 }
             }
@@ -480,28 +480,28 @@ namespace Caldelio
                 {
                     this.writevalue(1,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.BinaryValue, 12),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Enumerated, typeof(int), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.ENUMERATED, typeof(int), -1));
                     // Mask 2048 with a value of 2048 sets bit 11.
                     this.writemaskvalue(2048, 2048, 25,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.AnalogValue, 20),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Real, typeof(double), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.REAL, typeof(double), -1));
                 }
                 else
                 {
                     this.writevalue(1,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.BinaryValue, 12),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Enumerated, typeof(int), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.ENUMERATED, typeof(int), -1));
                     this.writemaskvalue(2048, 0, 25,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.AnalogValue, 20),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Real, typeof(double), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.REAL, typeof(double), -1));
 
                 }
             }
@@ -518,28 +518,28 @@ namespace Caldelio
                 {
                     this.writevalue(1,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.BinaryValue, 12),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Enumerated, typeof(int), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.ENUMERATED, typeof(int), -1));
                     // Mask 4096 with a value of 4096 sets bit 12.
                     this.writemaskvalue(4096, 4096, 25,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.AnalogValue, 20),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Real, typeof(double), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.REAL, typeof(double), -1));
                 }
                 else
                 {
                     this.writevalue(1,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.BinaryValue, 12),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Enumerated, typeof(int), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.ENUMERATED, typeof(int), -1));
                     this.writemaskvalue(4096, 0, 25,
                     new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(this.thisdevice,
-                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.AnalogValue, 20),
-                    BacnetProperty.PresentValue,
-                    BacnetValueType.Real, typeof(double), -1));
+                    ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20),
+                    BacnetProperty.PRESENT_VALUE,
+                    BacnetValueType.REAL, typeof(double), -1));
 
                 }
             }

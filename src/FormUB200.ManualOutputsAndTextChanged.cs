@@ -19,9 +19,9 @@ namespace Caldelio
                 {
                     // The binary value is written before the analog value, so output value 100
                     // goes out only after the binary value is set to 1.
-                    tmp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.BINARY_VALUE, 1), BacnetProperty.PRESENT_VALUE, BacnetValueType.Enumerated, typeof(int), -1);
+                    tmp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 1), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
                     writevalue(1, tmp);
-                    tmp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.ANALOG_VALUE, 1), BacnetProperty.PRESENT_VALUE, BacnetValueType.Real, typeof(double), -1);
+                    tmp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 1), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
                     writevalue(100, tmp);
                     Tb_Outputs_ManualOverCool_Value.Text = "100";
                 }
@@ -29,7 +29,7 @@ namespace Caldelio
                 {
                     // Unchecking writes 0 to the binary value only. The analog value keeps the 100
                     // it was last given, and the text box still shows "100".
-                    tmp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.BINARY_VALUE, 1), BacnetProperty.PRESENT_VALUE, BacnetValueType.Enumerated, typeof(int), -1);
+                    tmp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 1), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
                     writevalue(0, tmp);
                 }
             }
@@ -115,12 +115,12 @@ namespace Caldelio
             {
                 if (Chbmanualchangeover.Checked)
                 {
-                    BacnetFullAddress tmp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.BINARY_VALUE, 14), BacnetProperty.PRESENT_VALUE, BacnetValueType.Enumerated, typeof(int), -1);
+                    BacnetFullAddress tmp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 14), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
                     writevalue(1, tmp);
                 }
                 else
                 {
-                    BacnetFullAddress tmp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.BINARY_VALUE, 14), BacnetProperty.PRESENT_VALUE, BacnetValueType.Enumerated, typeof(int), -1);
+                    BacnetFullAddress tmp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 14), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
                     writevalue(0, tmp);
                 }
             }

@@ -18,7 +18,7 @@ namespace Caldelio
 					{
 					// Analog value 15 is written as a real, and -1 is passed through unchanged to
 					// BacnetFullAddress.
-					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analogValue, 15), BacnetProperty.presentValue, BacnetValueType.real, typeof(double), -1);
+					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 15), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
 					writevalue((double)System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text), write_addr);
 					// The value is read back into READDATA slot 20, so the box shows what the
 					// device holds rather than what was typed. It is formatted to two decimals.
@@ -73,7 +73,7 @@ namespace Caldelio
 				
 					if ((System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99)^(System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= -200))
 					{
-					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analogValue, 15), BacnetProperty.presentValue, BacnetValueType.real, typeof(double), -1);
+					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 15), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
 					writevalue((double)System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text), write_addr);
 					readvalue(20, write_addr, "{0:F2}");
 					Tb_Temperature_MaxUserSettingsTemp.Text = READDATA[20];
@@ -126,12 +126,12 @@ namespace Caldelio
 				if (CbInputsDI1regulationDI1.Text  == "Regulation enable")
 				{
 					// Binary value 8 belongs to DI1. Enable writes 1 and disable writes 0.
-					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binaryValue, 8), BacnetProperty.presentValue, BacnetValueType.bacnetbinarypv, typeof(int), -1);
+					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 8), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
 					writevalue(1, write_addr);
 				}
 				if (CbInputsDI1regulationDI1.Text  == "Regulation disable")
 				{
-					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binaryValue, 8), BacnetProperty.presentValue, BacnetValueType.bacnetbinarypv, typeof(int), -1);
+					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 8), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
 					writevalue(0, write_addr);
 				}
 			}
@@ -148,12 +148,12 @@ namespace Caldelio
 			{
 				if (CbInputsDI1regulationDI2.Text  == "Regulation enable")
 				{
-					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binaryValue, 9), BacnetProperty.presentValue, BacnetValueType.bacnetbinarypv, typeof(int), -1);
+					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 9), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
 					writevalue(1, write_addr);
 				}
 				if (CbInputsDI1regulationDI2.Text  == "Regulation disable")
 				{
-					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binaryValue, 9), BacnetProperty.presentValue, BacnetValueType.bacnetbinarypv, typeof(int), -1);
+					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 9), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
 					writevalue(0, write_addr);
 				}
 			}
@@ -172,12 +172,12 @@ namespace Caldelio
 			{
 				if (CbInputsNormalStateDI1.Text  == "Normally close")
 				{
-					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binaryValue, 10), BacnetProperty.presentValue, BacnetValueType.bacnetbinarypv, typeof(int), -1);
+					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 10), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
 					writevalue(0, write_addr);
 				}
 				if (CbInputsNormalStateDI1.Text  == "Normally open")
 				{
-					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binaryValue, 10), BacnetProperty.presentValue, BacnetValueType.bacnetbinarypv, typeof(int), -1);
+					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 10), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
 					writevalue(1, write_addr);
 				}
 			}
@@ -193,12 +193,12 @@ namespace Caldelio
 			{
 				if (CbInputsNormalStateDI2.Text  == "Normally close")
 				{
-					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binaryValue, 11), BacnetProperty.presentValue, BacnetValueType.bacnetbinarypv, typeof(int), -1);
+					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 11), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
 					writevalue(0, write_addr);
 				}
 				if (CbInputsNormalStateDI2.Text  == "Normally open")
 				{
-					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binaryValue, 11), BacnetProperty.presentValue, BacnetValueType.bacnetbinarypv, typeof(int), -1);
+					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 11), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
 					writevalue(1, write_addr);
 				}
 			}
@@ -220,14 +220,14 @@ namespace Caldelio
 				{
 					// Binary value 12 is written as 1 before the mask write, and this happens in
 					// both the checked and the cleared branch.
-					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binaryValue, 12), BacnetProperty.presentValue, BacnetValueType.bacnetbinarypv, typeof(int), -1));
-					writemaskvalue(1, 1, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analogValue, 20), BacnetProperty.presentValue, BacnetValueType.real, typeof(double), -1));	
+					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
+					writemaskvalue(1, 1, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));	
 				
 				}
 				else
 				{
-					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binaryValue, 12), BacnetProperty.presentValue, BacnetValueType.bacnetbinarypv, typeof(int), -1));
-					writemaskvalue(1, 0, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analogValue, 20), BacnetProperty.presentValue, BacnetValueType.real, typeof(double), -1));	
+					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
+					writemaskvalue(1, 0, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));	
 				}
 			}
 		}
@@ -241,13 +241,13 @@ namespace Caldelio
 			{
 				if (Chb_EditModes_DayTemp.Checked)
 				{
-					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binaryValue, 12), BacnetProperty.presentValue, BacnetValueType.bacnetbinarypv, typeof(int), -1));
-					writemaskvalue(2, 2, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analogValue, 20), BacnetProperty.presentValue, BacnetValueType.real, typeof(double), -1));	
+					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
+					writemaskvalue(2, 2, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));	
 				}
 				else
 				{
-					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binaryValue, 12), BacnetProperty.presentValue, BacnetValueType.bacnetbinarypv, typeof(int), -1));
-					writemaskvalue(2, 0, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analogValue, 20), BacnetProperty.presentValue, BacnetValueType.real, typeof(double), -1));	
+					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
+					writemaskvalue(2, 0, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));	
 				}
 			}
 		}
@@ -261,13 +261,13 @@ namespace Caldelio
 			{
 				if (Chb_EditModes_NightTemp.Checked)
 				{
-					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binaryValue, 12), BacnetProperty.presentValue, BacnetValueType.bacnetbinarypv, typeof(int), -1));
-					writemaskvalue(4, 4, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analogValue, 20), BacnetProperty.presentValue, BacnetValueType.real, typeof(double), -1));	
+					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
+					writemaskvalue(4, 4, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));	
 				}
 				else
 				{
-					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binaryValue, 12), BacnetProperty.presentValue, BacnetValueType.bacnetbinarypv, typeof(int), -1));
-					writemaskvalue(4, 0, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analogValue, 20), BacnetProperty.presentValue, BacnetValueType.real, typeof(double), -1));	
+					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
+					writemaskvalue(4, 0, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));	
 				}
 			}
 		}
@@ -282,13 +282,13 @@ namespace Caldelio
 			{
 				if (Chb_EditModes_DepressTemp.Checked)
 				{
-					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binaryValue, 12), BacnetProperty.presentValue, BacnetValueType.bacnetbinarypv, typeof(int), -1));
-					writemaskvalue(8, 8, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analogValue, 20), BacnetProperty.presentValue, BacnetValueType.real, typeof(double), -1));	
+					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
+					writemaskvalue(8, 8, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));	
 				}
 				else
 				{
-					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binaryValue, 12), BacnetProperty.presentValue, BacnetValueType.bacnetbinarypv, typeof(int), -1));
-					writemaskvalue(8,0 , 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analogValue, 20), BacnetProperty.presentValue, BacnetValueType.real, typeof(double), -1));	
+					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
+					writemaskvalue(8,0 , 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));	
 				}
 			}
 		}
@@ -302,13 +302,13 @@ namespace Caldelio
 			{
 				if (Chb_EditModes_CoolingDayTemp.Checked)
 				{
-					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binaryValue, 12), BacnetProperty.presentValue, BacnetValueType.bacnetbinarypv, typeof(int), -1));
-					writemaskvalue(16, 16, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analogValue, 20), BacnetProperty.presentValue, BacnetValueType.real, typeof(double), -1));	
+					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
+					writemaskvalue(16, 16, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));	
 				}
 				else
 				{
-					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binaryValue, 12), BacnetProperty.presentValue, BacnetValueType.bacnetbinarypv, typeof(int), -1));
-					writemaskvalue(16, 0, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analogValue, 20), BacnetProperty.presentValue, BacnetValueType.real, typeof(double), -1));	
+					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
+					writemaskvalue(16, 0, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));	
 				}
 			}
 		}
@@ -323,13 +323,13 @@ namespace Caldelio
 			{
 				if (Chb_EditModes_CoolingNightTemp.Checked)
 				{
-					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binaryValue, 12), BacnetProperty.presentValue, BacnetValueType.bacnetbinarypv, typeof(int), -1));
-					writemaskvalue(32, 32, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analogValue, 20), BacnetProperty.presentValue, BacnetValueType.real, typeof(double), -1));	
+					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
+					writemaskvalue(32, 32, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));	
 				}
 				else
 				{
-					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binaryValue, 12), BacnetProperty.presentValue, BacnetValueType.bacnetbinarypv, typeof(int), -1));
-					writemaskvalue(32, 0, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analogValue, 20), BacnetProperty.presentValue, BacnetValueType.real, typeof(double), -1));	
+					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
+					writemaskvalue(32, 0, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));	
 				}
 			}
 		}
@@ -344,13 +344,13 @@ namespace Caldelio
 			{
 				if (Chb_EditModes_CoolingDepressTemp.Checked)
 				{
-					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binaryValue, 12), BacnetProperty.presentValue, BacnetValueType.bacnetbinarypv, typeof(int), -1));
-					writemaskvalue(64, 64, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analogValue, 20), BacnetProperty.presentValue, BacnetValueType.real, typeof(double), -1));	
+					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
+					writemaskvalue(64, 64, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));	
 				}
 				else
 				{
-					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.binaryValue, 12), BacnetProperty.presentValue, BacnetValueType.bacnetbinarypv, typeof(int), -1));
-					writemaskvalue(64, 0, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.analogValue, 20), BacnetProperty.presentValue, BacnetValueType.real, typeof(double), -1));	
+					writevalue(1, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
+					writemaskvalue(64, 0, 25, new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 20), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));	
 				}
 			}
 		}

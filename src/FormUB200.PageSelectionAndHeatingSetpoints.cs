@@ -71,7 +71,7 @@ namespace Caldelio
                     {
                         // Temperature correction is analog value 2, written as a Real to its
                         // present value.
-                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.ObjectAnalogValue, (UInt32)2), BacnetProperty.PresentValue, BacnetValueType.Real, typeof(Double), -1);
+                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, (UInt32)2), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
 
                         writevalue(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text), bfa);
                         // The read-back goes to READDATA[7] and is copied to the box, so the box
@@ -124,7 +124,7 @@ namespace Caldelio
                     if (((Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) <= Convert.ToDouble(valuemaxreltempcorr))
                                 ^ (Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) < Convert.ToDouble(valueminreltempcorr))))
                     {
-                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.ObjectAnalogValue, (UInt32)2), BacnetProperty.PresentValue, BacnetValueType.Real, typeof(Double), -1);
+                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, (UInt32)2), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
 
                         writevalue(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text), bfa);
                         readvalue(7, bfa, "{0:F2}");
@@ -182,7 +182,7 @@ namespace Caldelio
                     if (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= Convert.ToDouble(199.99)
                                 ^ Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= Convert.ToDouble(-200.0))
                     {
-                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.ObjectAnalogValue, (UInt32)5), BacnetProperty.PresentValue, BacnetValueType.Real, typeof(Double), -1);
+                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, (UInt32)5), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
 
                         writevalue(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text), bfa);
                         readvalue(10, bfa, "{0:F2}");
@@ -231,7 +231,7 @@ namespace Caldelio
                     if (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= Convert.ToDouble(199.99)
                                 ^ Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= Convert.ToDouble(-200.0))
                     {
-                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.ObjectAnalogValue, (UInt32)5), BacnetProperty.PresentValue, BacnetValueType.Real, typeof(Double), -1);
+                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, (UInt32)5), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
 
                         writevalue(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text), bfa);
                         readvalue(10, bfa, "{0:F2}");
@@ -287,7 +287,7 @@ namespace Caldelio
                     if (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= Convert.ToDouble(199.99)
                                 ^ Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= Convert.ToDouble(-200.0))
                     {
-                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.ObjectAnalogValue, (UInt32)6), BacnetProperty.PresentValue, BacnetValueType.Real, typeof(Double), -1);
+                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, (UInt32)6), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
 
                         writevalue(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text), bfa);
                         readvalue(11, bfa, "{0:F2}");
@@ -339,7 +339,7 @@ namespace Caldelio
                     if (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= Convert.ToDouble(199.99)
                                 ^ Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= Convert.ToDouble(-200.0))
                     {
-                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.ObjectAnalogValue, (UInt32)6), BacnetProperty.PresentValue, BacnetValueType.Real, typeof(Double), -1);
+                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, (UInt32)6), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
 
                         writevalue(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text), bfa);
                         readvalue(11, bfa, "{0:F2}");
@@ -393,7 +393,7 @@ namespace Caldelio
                     if (Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= Convert.ToDouble(199.99)
                                 ^ Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= Convert.ToDouble(-200.0))
                     {
-                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.ObjectAnalogValue, (UInt32)7), BacnetProperty.PresentValue, BacnetValueType.Real, typeof(Double), -1);
+                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, (UInt32)7), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
 
                         writevalue(Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text), bfa);
                         readvalue(12, bfa, "{0:F2}");

@@ -30,7 +30,7 @@ namespace Caldelio
                     // Each Yes answer repeats the read. A No answer leaves in place whatever the
                     // last failed attempt wrote into the slot, and the loop does not continue
                     // until the user answers.
-                    while (thisbacnetClient.LastStatus != 0)
+                    while (thisbacnetClient.LastStatus != BacnetClient.BacnetClientStatus.BacnetClientOk)
                     {
                         string message = "Try to read again?";
                         string caption = "Read error!";
@@ -50,7 +50,7 @@ namespace Caldelio
                     // A write uses the same bufferaddress as a read. A read and a write queued
                     // together in one pass therefore act on one address, with the read done first.
                     thisbacnetClient.WritePropertyValue(bufferaddress, writebufferdata);
-                    while (thisbacnetClient.LastStatus != 0)
+                    while (thisbacnetClient.LastStatus != BacnetClient.BacnetClientStatus.BacnetClientOk)
                     {
                         string message = "Try to write again?";
                         string caption = "Write error!";
@@ -265,8 +265,8 @@ namespace Caldelio
                    BacnetValueType.REAL, typeof(System.Double), -1);
                 readbacnetdata(1, "{0:F0}", address);
                 // Slot 100 holds LastStatus from the AI1 read just before it. It therefore
-                // reflects that single read, not the pass as a whole. A value of 0 means success,
-                // the same test the retry loops use.
+                // reflects that single read, not the pass as a whole. BacnetClientOk means
+                // success, the same test the retry loops use.
                 READDATA[100] = thisbacnetClient.LastStatus.ToString();
 
                 address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_INPUT, 2), BacnetProperty.PRESENT_VALUE,

@@ -290,7 +290,7 @@ namespace Caldelio
             // Reads the model identifier from present value of analog input 0. The "{0:F0}" format
             // gives a whole number with no decimals, so it can be compared as text with the codes
             // checked below.
-            ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress bacnetaddress = new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(thisdevice, ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetObject.BacnetObjectAnalogInput,0), ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetProperty.BacnetPropertyPresentValue, ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetValueType.MultiState, typeof(double), -1);
+            ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress bacnetaddress = new ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetFullAddress(thisdevice, ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.Helpers.GetObjectId(ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetObject.OBJECT_ANALOG_INPUT,0), ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetProperty.PRESENT_VALUE, ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client.BacnetValueType.UNSIGNED_INT, typeof(double), -1);
             readvalue(0, bacnetaddress, "{0:F0}");
 
             // READDATA[0] is filled by the background thread during readvalue. If the read fails
