@@ -16,16 +16,16 @@ namespace Caldelio
             {
                 if (Cb_ControllerSettings_QuickEditMode.Text == "None")
                 {
-                    this.writevalue((object)1, new BacnetFullAddress(this.thisdevice, (Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, (uint)12)), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
+                    this.writevalue(1, new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
                     // The mask 96 covers bits 5 and 6 (32 + 64). "None" writes 0, which clears
                     // both bits.
-                    this.writemaskvalue(96L, 0L, 24, new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, (uint)19), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));
+                    this.writemaskvalue(96, 0, 24, new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 19), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));
                 }
                 if (Cb_ControllerSettings_QuickEditMode.Text == "Presence")
                 {
-                    this.writevalue((object)1, new BacnetFullAddress(this.thisdevice, (Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, (uint)12)), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
+                    this.writevalue(1, new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
                     // "Presence" writes 32, which sets bit 5 and clears bit 6 within mask 96.
-                    this.writemaskvalue(96L, 32L, 24, new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, (uint)19), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));
+                    this.writemaskvalue(96, 32, 24, new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 19), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1));
                 }
             }
         }
@@ -66,17 +66,17 @@ namespace Caldelio
                         // Every parameter write in this form first writes 1 to the same object
                         // (type 5, instance 12) and only then writes the value. Keep that order if
                         // adding new parameters.
-                        writevalue((object)1, new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
+                        writevalue(1, new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
                         // The device holds the P band in tenths. The entry is multiplied by 10
                         // before writing: 25.5 becomes 255, and the upper limit 6553.5 becomes
                         // 65535.
-                        writevalue((object)(Convert.ToDouble(Tb_ControllerSettings_Pband.Text) * 10.0), _addr);
+                        writevalue(Convert.ToDouble(Tb_ControllerSettings_Pband.Text) * 10.0, _addr);
                         readvalue(22, _addr, "{0:F1}");
                         // The read-back value comes in tenths and is divided by 10 before display:
                         // 255 becomes 25.5. The box then shows what the device holds, not what was
                         // typed.
                         double num = Convert.ToDouble(READDATA[22]) / 10.0;
-                        Tb_ControllerSettings_Pband.Text = string.Format("{0:F1}", (object)num);
+                        Tb_ControllerSettings_Pband.Text = string.Format("{0:F1}", num);
                     }
                     else
                     {
@@ -112,11 +112,11 @@ namespace Caldelio
                     if (Convert.ToDouble(Tb_ControllerSettings_Pband.Text) <= 6553.5 & Convert.ToDouble(Tb_ControllerSettings_Pband.Text) >= 0.0)
                     {
                         BacnetFullAddress _addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 17), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
-                        writevalue((object)1, new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
-                        writevalue((object)(Convert.ToDouble(Tb_ControllerSettings_Pband.Text) * 10.0), _addr);
+                        writevalue(1, new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
+                        writevalue(Convert.ToDouble(Tb_ControllerSettings_Pband.Text) * 10.0, _addr);
                         readvalue(22, _addr, "{0:F1}");
                         double num = Convert.ToDouble(READDATA[22]) / 10.0;
-                        Tb_ControllerSettings_Pband.Text = string.Format("{0:F1}", (object)num);
+                        Tb_ControllerSettings_Pband.Text = string.Format("{0:F1}", num);
                     }
                     else
                     {
@@ -148,9 +148,9 @@ namespace Caldelio
                 {
                     if (Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) <= 65535.0 & Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) >= 0.0)
                     {
-                        BacnetFullAddress _addr = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, (uint)18), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
-                        writevalue((object)1, new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, (uint)12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
-                        writevalue((object)Convert.ToDouble(Tb_ControllerSettings_Iconst.Text), _addr);
+                        BacnetFullAddress _addr = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 18), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
+                        writevalue(1, new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
+                        writevalue(Convert.ToDouble(Tb_ControllerSettings_Iconst.Text), _addr);
                         readvalue(23, _addr, "{0:F0}");
                         Tb_ControllerSettings_Iconst.Text = READDATA[23];
                     }
@@ -186,9 +186,9 @@ namespace Caldelio
                 {
                     if (Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) <= 65535.0 & Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) >= 0.0)
                     {
-                        BacnetFullAddress _addr = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, (uint)18), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
-                        writevalue((object)1, new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, (uint)12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
-                        writevalue((object)Convert.ToDouble(Tb_ControllerSettings_Iconst.Text), _addr);
+                        BacnetFullAddress _addr = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 18), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
+                        writevalue(1, new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
+                        writevalue(Convert.ToDouble(Tb_ControllerSettings_Iconst.Text), _addr);
                         readvalue(23, _addr, "{0:F0}");
                         Tb_ControllerSettings_Iconst.Text = READDATA[23];
                     }
@@ -272,10 +272,10 @@ namespace Caldelio
                     // written.
                     if (Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= 199.99 ^ Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= -200.0)
                     {
-                        BacnetFullAddress _addr = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, (uint)16), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
+                        BacnetFullAddress _addr = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 16), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
                         // No read-back here, so the box keeps the typed text rather than the
                         // device's value.
-                        writevalue((object)Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text), _addr);
+                        writevalue(Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text), _addr);
                     }
                     else
                     {
@@ -303,8 +303,8 @@ namespace Caldelio
             {
                 if (Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= 199.99 ^ Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= -200.0)
                 {
-                    BacnetFullAddress _addr = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, (uint)16), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
-                    writevalue((object)Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text), _addr);
+                    BacnetFullAddress _addr = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 16), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
+                    writevalue(Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text), _addr);
                 }
                 else
                 {
@@ -346,9 +346,9 @@ namespace Caldelio
                     // rejected.
                     if (Convert.ToDouble(Tb_Outputs_ManualOverHeat_Value.Text) <= 100.0 ^ Convert.ToDouble(Tb_Outputs_ManualOverHeat_Value.Text) <= -0.1)
                     {
-                        BacnetFullAddress _addr = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 0U), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
+                        BacnetFullAddress _addr = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 0), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
                         // No read-back, so the box shows the typed text.
-                        writevalue((object)Convert.ToDouble(Tb_Outputs_ManualOverHeat_Value.Text), _addr);
+                        writevalue(Convert.ToDouble(Tb_Outputs_ManualOverHeat_Value.Text), _addr);
                     }
                     else
                     {
@@ -378,8 +378,8 @@ namespace Caldelio
                 // check, so every leave writes the current text again.
                 if (Convert.ToDouble(Tb_Outputs_ManualOverHeat_Value.Text) <= 100.0 ^ Convert.ToDouble(Tb_Outputs_ManualOverHeat_Value.Text) <= -0.1)
                 {
-                    BacnetFullAddress _addr = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 0U), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
-                    writevalue((object)Convert.ToDouble(Tb_Outputs_ManualOverHeat_Value.Text), _addr);
+                    BacnetFullAddress _addr = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 0), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
+                    writevalue(Convert.ToDouble(Tb_Outputs_ManualOverHeat_Value.Text), _addr);
                 }
                 else
                 {
@@ -410,8 +410,8 @@ namespace Caldelio
                     // analog instance 1 instead of 0.
                     if (Convert.ToDouble(Tb_Outputs_ManualOverCool_Value.Text) <= 100.0 ^ Convert.ToDouble(Tb_Outputs_ManualOverCool_Value.Text) <= -0.1)
                     {
-                        BacnetFullAddress _addr = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 1U), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
-                        writevalue((object)Convert.ToDouble(Tb_Outputs_ManualOverCool_Value.Text), _addr);
+                        BacnetFullAddress _addr = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 1), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
+                        writevalue(Convert.ToDouble(Tb_Outputs_ManualOverCool_Value.Text), _addr);
                     }
                     else
                     {
@@ -440,8 +440,8 @@ namespace Caldelio
                 // No valuechanged check, so every leave writes the current text again.
                 if (Convert.ToDouble(Tb_Outputs_ManualOverCool_Value.Text) <= 100.0 ^ Convert.ToDouble(Tb_Outputs_ManualOverCool_Value.Text) <= -0.1)
                 {
-                    BacnetFullAddress _addr = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 1U), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
-                    writevalue((object)Convert.ToDouble(Tb_Outputs_ManualOverCool_Value.Text), _addr);
+                    BacnetFullAddress _addr = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 1), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
+                    writevalue(Convert.ToDouble(Tb_Outputs_ManualOverCool_Value.Text), _addr);
                 }
                 else
                 {
@@ -481,11 +481,11 @@ namespace Caldelio
                     BacnetFullAddress _addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 0), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
                     // The state object (type 5, instance 0) is set to 1 before the output value is
                     // written.
-                    writevalue((object)1, _addr);
+                    writevalue(1, _addr);
                     _addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 0), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
                     // Checking the box forces the heating output to 100 and updates the text box
                     // to match.
-                    writevalue((object)100, _addr);
+                    writevalue(100, _addr);
                     Tb_Outputs_ManualOverHeat_Value.Text = "100";
                 }
                 else
@@ -493,7 +493,7 @@ namespace Caldelio
                     BacnetFullAddress _addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 0), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
                     // Unchecking writes only 0 to the state object. The analog output value and
                     // its text box are left as they were.
-                    writevalue((object)0, _addr);
+                    writevalue(0, _addr);
                 }
             }
         }

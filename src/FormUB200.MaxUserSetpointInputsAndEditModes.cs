@@ -19,7 +19,7 @@ namespace Caldelio
 					// Analog value 15 is written as a real, and -1 is passed through unchanged to
 					// BacnetFullAddress.
 					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 15), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
-					writevalue((double)System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text), write_addr);
+					writevalue(System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text), write_addr);
 					// The value is read back into READDATA slot 20, so the box shows what the
 					// device holds rather than what was typed. It is formatted to two decimals.
 					readvalue(20, write_addr, "{0:F2}");
@@ -74,7 +74,7 @@ namespace Caldelio
 					if ((System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99)^(System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= -200))
 					{
 					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 15), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
-					writevalue((double)System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text), write_addr);
+					writevalue(System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text), write_addr);
 					readvalue(20, write_addr, "{0:F2}");
 					Tb_Temperature_MaxUserSettingsTemp.Text = READDATA[20];
 					}

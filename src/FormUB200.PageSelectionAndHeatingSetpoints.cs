@@ -71,7 +71,7 @@ namespace Caldelio
                     {
                         // Temperature correction is analog value 2, written as a Real to its
                         // present value.
-                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, (UInt32)2), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
+                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 2), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
 
                         writevalue(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text), bfa);
                         // The read-back goes to READDATA[7] and is copied to the box, so the box
@@ -124,7 +124,7 @@ namespace Caldelio
                     if (((Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) <= Convert.ToDouble(valuemaxreltempcorr))
                                 ^ (Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) < Convert.ToDouble(valueminreltempcorr))))
                     {
-                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, (UInt32)2), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
+                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 2), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
 
                         writevalue(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text), bfa);
                         readvalue(7, bfa, "{0:F2}");
@@ -179,10 +179,10 @@ namespace Caldelio
                 {
                     // (v <= 199.99) XOR (v <= -200) passes only for -200 < v <= 199.99. For
                     // example, 21.5 passes, while -200 and 200 fail.
-                    if (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= Convert.ToDouble(199.99)
-                                ^ Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= Convert.ToDouble(-200.0))
+                    if (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99
+                                ^ Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= -200.0)
                     {
-                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, (UInt32)5), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
+                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 5), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
 
                         writevalue(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text), bfa);
                         readvalue(10, bfa, "{0:F2}");
@@ -228,10 +228,10 @@ namespace Caldelio
             {
                 try
                 {
-                    if (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= Convert.ToDouble(199.99)
-                                ^ Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= Convert.ToDouble(-200.0))
+                    if (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99
+                                ^ Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= -200.0)
                     {
-                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, (UInt32)5), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
+                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 5), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
 
                         writevalue(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text), bfa);
                         readvalue(10, bfa, "{0:F2}");
@@ -284,10 +284,10 @@ namespace Caldelio
             {
                 if ((e.KeyCode == Keys.Enter))
                 {
-                    if (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= Convert.ToDouble(199.99)
-                                ^ Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= Convert.ToDouble(-200.0))
+                    if (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99
+                                ^ Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= -200.0)
                     {
-                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, (UInt32)6), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
+                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 6), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
 
                         writevalue(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text), bfa);
                         readvalue(11, bfa, "{0:F2}");
@@ -336,10 +336,10 @@ namespace Caldelio
             {
                 try
                 {
-                    if (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= Convert.ToDouble(199.99)
-                                ^ Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= Convert.ToDouble(-200.0))
+                    if (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99
+                                ^ Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= -200.0)
                     {
-                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, (UInt32)6), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
+                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 6), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
 
                         writevalue(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text), bfa);
                         readvalue(11, bfa, "{0:F2}");
@@ -390,10 +390,10 @@ namespace Caldelio
             {
                 if ((e.KeyCode == Keys.Enter))
                 {
-                    if (Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= Convert.ToDouble(199.99)
-                                ^ Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= Convert.ToDouble(-200.0))
+                    if (Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99
+                                ^ Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= -200.0)
                     {
-                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, (UInt32)7), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
+                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 7), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
 
                         writevalue(Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text), bfa);
                         readvalue(12, bfa, "{0:F2}");
