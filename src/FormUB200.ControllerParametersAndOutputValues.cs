@@ -62,7 +62,7 @@ namespace Caldelio
                 {
                     if (Convert.ToDouble(Tb_ControllerSettings_Pband.Text) <= 6553.5 & Convert.ToDouble(Tb_ControllerSettings_Pband.Text) >= 0.0)
                     {
-                        BacnetFullAddress _addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 17), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
+                        BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 17), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
                         // Every parameter write in this form first writes 1 to the same object
                         // (type 5, instance 12) and only then writes the value. Keep that order if
                         // adding new parameters.
@@ -70,13 +70,13 @@ namespace Caldelio
                         // The device holds the P band in tenths. The entry is multiplied by 10
                         // before writing: 25.5 becomes 255, and the upper limit 6553.5 becomes
                         // 65535.
-                        writevalue(Convert.ToDouble(Tb_ControllerSettings_Pband.Text) * 10.0, _addr);
-                        readvalue(22, _addr, "{0:F1}");
+                        writevalue(Convert.ToDouble(Tb_ControllerSettings_Pband.Text) * 10.0, address);
+                        readvalue(22, address, "{0:F1}");
                         // The read-back value comes in tenths and is divided by 10 before display:
                         // 255 becomes 25.5. The box then shows what the device holds, not what was
                         // typed.
-                        double num = Convert.ToDouble(READDATA[22]) / 10.0;
-                        Tb_ControllerSettings_Pband.Text = string.Format("{0:F1}", num);
+                        double pband = Convert.ToDouble(READDATA[22]) / 10.0;
+                        Tb_ControllerSettings_Pband.Text = string.Format("{0:F1}", pband);
                     }
                     else
                     {
@@ -111,12 +111,12 @@ namespace Caldelio
                 {
                     if (Convert.ToDouble(Tb_ControllerSettings_Pband.Text) <= 6553.5 & Convert.ToDouble(Tb_ControllerSettings_Pband.Text) >= 0.0)
                     {
-                        BacnetFullAddress _addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 17), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
+                        BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 17), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
                         writevalue(1, new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
-                        writevalue(Convert.ToDouble(Tb_ControllerSettings_Pband.Text) * 10.0, _addr);
-                        readvalue(22, _addr, "{0:F1}");
-                        double num = Convert.ToDouble(READDATA[22]) / 10.0;
-                        Tb_ControllerSettings_Pband.Text = string.Format("{0:F1}", num);
+                        writevalue(Convert.ToDouble(Tb_ControllerSettings_Pband.Text) * 10.0, address);
+                        readvalue(22, address, "{0:F1}");
+                        double pband = Convert.ToDouble(READDATA[22]) / 10.0;
+                        Tb_ControllerSettings_Pband.Text = string.Format("{0:F1}", pband);
                     }
                     else
                     {
@@ -148,10 +148,10 @@ namespace Caldelio
                 {
                     if (Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) <= 65535.0 & Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) >= 0.0)
                     {
-                        BacnetFullAddress _addr = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 18), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
+                        BacnetFullAddress address = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 18), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
                         writevalue(1, new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
-                        writevalue(Convert.ToDouble(Tb_ControllerSettings_Iconst.Text), _addr);
-                        readvalue(23, _addr, "{0:F0}");
+                        writevalue(Convert.ToDouble(Tb_ControllerSettings_Iconst.Text), address);
+                        readvalue(23, address, "{0:F0}");
                         Tb_ControllerSettings_Iconst.Text = READDATA[23];
                     }
                     else
@@ -186,10 +186,10 @@ namespace Caldelio
                 {
                     if (Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) <= 65535.0 & Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) >= 0.0)
                     {
-                        BacnetFullAddress _addr = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 18), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
+                        BacnetFullAddress address = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 18), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
                         writevalue(1, new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 12), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1));
-                        writevalue(Convert.ToDouble(Tb_ControllerSettings_Iconst.Text), _addr);
-                        readvalue(23, _addr, "{0:F0}");
+                        writevalue(Convert.ToDouble(Tb_ControllerSettings_Iconst.Text), address);
+                        readvalue(23, address, "{0:F0}");
                         Tb_ControllerSettings_Iconst.Text = READDATA[23];
                     }
                     else
@@ -272,10 +272,10 @@ namespace Caldelio
                     // written.
                     if (Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= 199.99 ^ Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= -200.0)
                     {
-                        BacnetFullAddress _addr = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 16), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
+                        BacnetFullAddress address = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 16), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
                         // No read-back here, so the box keeps the typed text rather than the
                         // device's value.
-                        writevalue(Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text), _addr);
+                        writevalue(Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text), address);
                     }
                     else
                     {
@@ -303,8 +303,8 @@ namespace Caldelio
             {
                 if (Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= 199.99 ^ Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= -200.0)
                 {
-                    BacnetFullAddress _addr = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 16), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
-                    writevalue(Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text), _addr);
+                    BacnetFullAddress address = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 16), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
+                    writevalue(Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text), address);
                 }
                 else
                 {
@@ -346,9 +346,9 @@ namespace Caldelio
                     // rejected.
                     if (Convert.ToDouble(Tb_Outputs_ManualOverHeat_Value.Text) <= 100.0 ^ Convert.ToDouble(Tb_Outputs_ManualOverHeat_Value.Text) <= -0.1)
                     {
-                        BacnetFullAddress _addr = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 0), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
+                        BacnetFullAddress address = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 0), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
                         // No read-back, so the box shows the typed text.
-                        writevalue(Convert.ToDouble(Tb_Outputs_ManualOverHeat_Value.Text), _addr);
+                        writevalue(Convert.ToDouble(Tb_Outputs_ManualOverHeat_Value.Text), address);
                     }
                     else
                     {
@@ -378,8 +378,8 @@ namespace Caldelio
                 // check, so every leave writes the current text again.
                 if (Convert.ToDouble(Tb_Outputs_ManualOverHeat_Value.Text) <= 100.0 ^ Convert.ToDouble(Tb_Outputs_ManualOverHeat_Value.Text) <= -0.1)
                 {
-                    BacnetFullAddress _addr = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 0), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
-                    writevalue(Convert.ToDouble(Tb_Outputs_ManualOverHeat_Value.Text), _addr);
+                    BacnetFullAddress address = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 0), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
+                    writevalue(Convert.ToDouble(Tb_Outputs_ManualOverHeat_Value.Text), address);
                 }
                 else
                 {
@@ -410,8 +410,8 @@ namespace Caldelio
                     // analog instance 1 instead of 0.
                     if (Convert.ToDouble(Tb_Outputs_ManualOverCool_Value.Text) <= 100.0 ^ Convert.ToDouble(Tb_Outputs_ManualOverCool_Value.Text) <= -0.1)
                     {
-                        BacnetFullAddress _addr = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 1), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
-                        writevalue(Convert.ToDouble(Tb_Outputs_ManualOverCool_Value.Text), _addr);
+                        BacnetFullAddress address = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 1), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
+                        writevalue(Convert.ToDouble(Tb_Outputs_ManualOverCool_Value.Text), address);
                     }
                     else
                     {
@@ -440,8 +440,8 @@ namespace Caldelio
                 // No valuechanged check, so every leave writes the current text again.
                 if (Convert.ToDouble(Tb_Outputs_ManualOverCool_Value.Text) <= 100.0 ^ Convert.ToDouble(Tb_Outputs_ManualOverCool_Value.Text) <= -0.1)
                 {
-                    BacnetFullAddress _addr = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 1), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
-                    writevalue(Convert.ToDouble(Tb_Outputs_ManualOverCool_Value.Text), _addr);
+                    BacnetFullAddress address = new BacnetFullAddress(this.thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 1), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
+                    writevalue(Convert.ToDouble(Tb_Outputs_ManualOverCool_Value.Text), address);
                 }
                 else
                 {
@@ -478,22 +478,22 @@ namespace Caldelio
                 UI_BACnet.WaitDialog _waitDialog = new UI_BACnet.WaitDialog("Set...");
                 if (ChbManualOverheat.Checked)
                 {
-                    BacnetFullAddress _addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 0), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
+                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 0), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
                     // The state object (type 5, instance 0) is set to 1 before the output value is
                     // written.
-                    writevalue(1, _addr);
-                    _addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 0), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
+                    writevalue(1, address);
+                    address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 0), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
                     // Checking the box forces the heating output to 100 and updates the text box
                     // to match.
-                    writevalue(100, _addr);
+                    writevalue(100, address);
                     Tb_Outputs_ManualOverHeat_Value.Text = "100";
                 }
                 else
                 {
-                    BacnetFullAddress _addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 0), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
+                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 0), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
                     // Unchecking writes only 0 to the state object. The analog output value and
                     // its text box are left as they were.
-                    writevalue(0, _addr);
+                    writevalue(0, address);
                 }
             }
         }

@@ -1621,9 +1621,9 @@ namespace Caldelio
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "FormUB200";
             this.Text = "UB200";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormUC200_FormClosed);
-            this.Load += new System.EventHandler(this.FormUC200_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormUC200_KeyDown);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormUB200_FormClosed);
+            this.Load += new System.EventHandler(this.FormUB200_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormUB200_KeyDown);
             this.GbControllerSettingsShowMode.ResumeLayout(false);
             this.groupBox1.ResumeLayout(false);
             this.GbHeatOnly.ResumeLayout(false);

@@ -15,10 +15,10 @@ namespace Caldelio
         private void regulatorsett()
         {
             // \\ Dialog
-            WaitDialog waitDialog0 = new WaitDialog("Reading...");
-            waitDialog0.StartPosition = FormStartPosition.CenterScreen;
-            waitDialog0.Show(this);
-            waitDialog0.Refresh();
+            WaitDialog waitDialog = new WaitDialog("Reading...");
+            waitDialog.StartPosition = FormStartPosition.CenterScreen;
+            waitDialog.Show(this);
+            waitDialog.Refresh();
             // Blocks the UI thread, checking every 500 ms, until tabindex is 100.
             while (tabindex != 100)
             {
@@ -84,10 +84,10 @@ namespace Caldelio
             //  ***TbControllerSettingsTSenscorr***
             this.Tb_ControllerSettings_TempSensCorr.Text = READDATA[21];
             //***TbControllerSettingsPband***
-            double calcindata = Convert.ToDouble(READDATA[22]) / 10.0;
+            double pband = Convert.ToDouble(READDATA[22]) / 10.0;
             // The device value is ten times the shown P band. For example, a raw 25 becomes 2.5,
             // shown as "2.5" with one decimal. Non-numeric input throws.
-            this.Tb_ControllerSettings_Pband.Text = String.Format("{0:F1}", calcindata);
+            this.Tb_ControllerSettings_Pband.Text = String.Format("{0:F1}", pband);
             //  ***TbControllerSettingsIconstant***          
             this.Tb_ControllerSettings_Iconst.Text = READDATA[23];
             // ***ControllerSettings Config1****
@@ -135,7 +135,7 @@ namespace Caldelio
             {
                 this.Cb_ControllerSettings_QuickEditMode.Text = "Presence";
             }
-            waitDialog0.Close();
+            waitDialog.Close();
         }
     }
 }

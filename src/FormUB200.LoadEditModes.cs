@@ -15,10 +15,10 @@ namespace Caldelio
         private void allowedoperationsmodes()
         {
             // \\ Dialog
-            WaitDialog waitDialog0 = new WaitDialog("Reading...");
-            waitDialog0.StartPosition = FormStartPosition.CenterScreen;
-            waitDialog0.Show(this);
-            waitDialog0.Refresh();
+            WaitDialog waitDialog = new WaitDialog("Reading...");
+            waitDialog.StartPosition = FormStartPosition.CenterScreen;
+            waitDialog.Show(this);
+            waitDialog.Refresh();
             // Blocks the UI thread, checking every 500 ms, until tabindex is 100.
             while (tabindex != 100)
             {
@@ -120,7 +120,7 @@ namespace Caldelio
                 this.Chb_EditModes_TimeProgram.Checked = false;
             }
             // \\ end data
-            waitDialog0.Close();
+            waitDialog.Close();
         }
     }
 }

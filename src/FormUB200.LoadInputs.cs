@@ -9,13 +9,13 @@ namespace Caldelio
         /// Fills the inputs tab. READDATA[42] and [43] set the regulation text for DI1 and DI2, and
         /// [44] and [45] set their normal state. Only "1" gives the enable or open text.
         /// </summary>
-        private void inputss()
+        private void inputs()
         {
             // \\ Dialog
-            WaitDialog waitDialog0 = new WaitDialog("Reading...");
-            waitDialog0.StartPosition = FormStartPosition.CenterScreen;
-            waitDialog0.Show(this);
-            waitDialog0.Refresh();
+            WaitDialog waitDialog = new WaitDialog("Reading...");
+            waitDialog.StartPosition = FormStartPosition.CenterScreen;
+            waitDialog.Show(this);
+            waitDialog.Refresh();
             // Blocks the UI thread, checking every 500 ms, until tabindex is 100.
             while (tabindex != 100)
             {
@@ -58,7 +58,7 @@ namespace Caldelio
                 this.CbInputsNormalStateDI2.Text = "Normally close";
             }
             // \\ end data
-            waitDialog0.Close();
+            waitDialog.Close();
         }
     }
 }

@@ -13,10 +13,10 @@ namespace Caldelio
         private void outputs()
         {
             // \\ Dialog
-            WaitDialog waitDialog0 = new WaitDialog("Reading...");
-            waitDialog0.StartPosition = FormStartPosition.CenterScreen;
-            waitDialog0.Show(this);
-            waitDialog0.Refresh();
+            WaitDialog waitDialog = new WaitDialog("Reading...");
+            waitDialog.StartPosition = FormStartPosition.CenterScreen;
+            waitDialog.Show(this);
+            waitDialog.Refresh();
             // Blocks the UI thread, checking every 500 ms, until tabindex is 100. The dialog is
             // shown and refreshed first so it is painted before the wait.
             while (tabindex != 100)
@@ -57,7 +57,7 @@ namespace Caldelio
             // \\ Manual OverCool RText
             this.Tb_Outputs_ManualOverCool_Value.Text = READDATA[6];
             // \\ Dialog
-            waitDialog0.Close();
+            waitDialog.Close();
         }
     }
 }

@@ -15,10 +15,10 @@ namespace Caldelio
         private void presencemode()
         {
             // \\ Dialog
-            WaitDialog waitDialog0 = new WaitDialog("Reading...");
-            waitDialog0.StartPosition = FormStartPosition.CenterScreen;
-            waitDialog0.Show(this);
-            waitDialog0.Refresh();
+            WaitDialog waitDialog = new WaitDialog("Reading...");
+            waitDialog.StartPosition = FormStartPosition.CenterScreen;
+            waitDialog.Show(this);
+            waitDialog.Refresh();
             // Blocks the UI thread, checking every 500 ms, until tabindex is 100.
             while (tabindex != 100)
             {
@@ -168,7 +168,7 @@ namespace Caldelio
             {
                 this.Chb_PresenceMode_Allowed_Party.Checked = false;
             }
-            waitDialog0.Close();
+            waitDialog.Close();
             // Set again only after the dialog closes, so check changes made during the load are
             // not written back. The caller sets it around the call as well.
             allowwrite = true;

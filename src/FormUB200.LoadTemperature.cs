@@ -12,10 +12,10 @@ namespace Caldelio
         private void temperature()
         {
             // \\ Dialog
-            WaitDialog waitDialog0 = new WaitDialog("Reading...");
-            waitDialog0.StartPosition = FormStartPosition.CenterScreen;
-            waitDialog0.Show(this);
-            waitDialog0.Refresh();
+            WaitDialog waitDialog = new WaitDialog("Reading...");
+            waitDialog.StartPosition = FormStartPosition.CenterScreen;
+            waitDialog.Show(this);
+            waitDialog.Refresh();
             while (tabindex != 100)
             {
                 System.Threading.Thread.Sleep(500);
@@ -42,7 +42,7 @@ namespace Caldelio
             // valuechanged. Otherwise the first Leave would write back an unedited value.
             valuechanged = false;
             // \\ end data
-            waitDialog0.Close();
+            waitDialog.Close();
         }
     }
 }

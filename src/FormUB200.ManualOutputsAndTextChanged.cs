@@ -9,7 +9,7 @@ namespace Caldelio
     {
         private void ChbManualOverCool_CheckedChanged(object sender, EventArgs e)
         {
-            BacnetFullAddress tmp;
+            BacnetFullAddress address;
             WaitDialog sdialog = new WaitDialog("Set...");
             if (allowwrite)
             {
@@ -19,18 +19,18 @@ namespace Caldelio
                 {
                     // The binary value is written before the analog value, so output value 100
                     // goes out only after the binary value is set to 1.
-                    tmp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 1), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
-                    writevalue(1, tmp);
-                    tmp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 1), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
-                    writevalue(100, tmp);
+                    address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 1), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
+                    writevalue(1, address);
+                    address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 1), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
+                    writevalue(100, address);
                     Tb_Outputs_ManualOverCool_Value.Text = "100";
                 }
                 else
                 {
                     // Unchecking writes 0 to the binary value only. The analog value keeps the 100
                     // it was last given, and the text box still shows "100".
-                    tmp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 1), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
-                    writevalue(0, tmp);
+                    address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 1), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
+                    writevalue(0, address);
                 }
             }
         }
@@ -103,8 +103,8 @@ namespace Caldelio
         private void schedulerToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // ShowDialog blocks this form until the scheduler closes.
-            FormScheduler ds = new FormScheduler();
-            ds.ShowDialog();
+            FormScheduler scheduler = new FormScheduler();
+            scheduler.ShowDialog();
         }
 
         private void Chbmanualchangeover_CheckedChanged(object sender, EventArgs e)
@@ -115,13 +115,13 @@ namespace Caldelio
             {
                 if (Chbmanualchangeover.Checked)
                 {
-                    BacnetFullAddress tmp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 14), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
-                    writevalue(1, tmp);
+                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 14), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
+                    writevalue(1, address);
                 }
                 else
                 {
-                    BacnetFullAddress tmp = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 14), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
-                    writevalue(0, tmp);
+                    BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 14), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
+                    writevalue(0, address);
                 }
             }
         }

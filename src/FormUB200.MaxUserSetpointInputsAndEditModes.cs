@@ -18,20 +18,20 @@ namespace Caldelio
 					{
 					// Analog value 15 is written as a real, and -1 is passed through unchanged to
 					// BacnetFullAddress.
-					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 15), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
-					writevalue(System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text), write_addr);
+					BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 15), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
+					writevalue(System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text), address);
 					// The value is read back into READDATA slot 20, so the box shows what the
 					// device holds rather than what was typed. It is formatted to two decimals.
-					readvalue(20, write_addr, "{0:F2}");
+					readvalue(20, address, "{0:F2}");
 					Tb_Temperature_MaxUserSettingsTemp.Text = READDATA[20];
 					}
 					else
 					{
-						string message1 = "Only number (-199,99 -> +199,99)";
-						string caption1 = "Only number (-199,99 -> +199,99)";
-						MessageBoxButtons buttons1 = MessageBoxButtons.OK;
-						DialogResult result1;
-						result1 = MessageBox.Show(message1, caption1, buttons1);
+						string message = "Only number (-199,99 -> +199,99)";
+						string caption = "Only number (-199,99 -> +199,99)";
+						MessageBoxButtons buttons = MessageBoxButtons.OK;
+						DialogResult result;
+						result = MessageBox.Show(message, caption, buttons);
 						// A rejected value restores the text captured on Enter, so the box never
 						// keeps a number that was not written.
 						Tb_Temperature_MaxUserSettingsTemp.Text = lastvalue;
@@ -73,18 +73,18 @@ namespace Caldelio
 				
 					if ((System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99)^(System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= -200))
 					{
-					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 15), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
-					writevalue(System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text), write_addr);
-					readvalue(20, write_addr, "{0:F2}");
+					BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 15), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(double), -1);
+					writevalue(System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text), address);
+					readvalue(20, address, "{0:F2}");
 					Tb_Temperature_MaxUserSettingsTemp.Text = READDATA[20];
 					}
 					else
 					{
-						string message1 = "Only number (-199,99 -> +199,99)";
-						string caption1 = "Only number (-199,99 -> +199,99)";
-						MessageBoxButtons buttons1 = MessageBoxButtons.OK;
-						DialogResult result1;
-						result1 = MessageBox.Show(message1, caption1, buttons1);
+						string message = "Only number (-199,99 -> +199,99)";
+						string caption = "Only number (-199,99 -> +199,99)";
+						MessageBoxButtons buttons = MessageBoxButtons.OK;
+						DialogResult result;
+						result = MessageBox.Show(message, caption, buttons);
 						Tb_Temperature_MaxUserSettingsTemp.Text = lastvalue;
 					}
 					
@@ -126,13 +126,13 @@ namespace Caldelio
 				if (CbInputsDI1regulationDI1.Text  == "Regulation enable")
 				{
 					// Binary value 8 belongs to DI1. Enable writes 1 and disable writes 0.
-					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 8), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
-					writevalue(1, write_addr);
+					BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 8), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
+					writevalue(1, address);
 				}
 				if (CbInputsDI1regulationDI1.Text  == "Regulation disable")
 				{
-					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 8), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
-					writevalue(0, write_addr);
+					BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 8), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
+					writevalue(0, address);
 				}
 			}
 			
@@ -148,13 +148,13 @@ namespace Caldelio
 			{
 				if (CbInputsDI1regulationDI2.Text  == "Regulation enable")
 				{
-					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 9), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
-					writevalue(1, write_addr);
+					BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 9), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
+					writevalue(1, address);
 				}
 				if (CbInputsDI1regulationDI2.Text  == "Regulation disable")
 				{
-					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 9), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
-					writevalue(0, write_addr);
+					BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 9), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
+					writevalue(0, address);
 				}
 			}
 		}
@@ -172,13 +172,13 @@ namespace Caldelio
 			{
 				if (CbInputsNormalStateDI1.Text  == "Normally close")
 				{
-					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 10), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
-					writevalue(0, write_addr);
+					BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 10), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
+					writevalue(0, address);
 				}
 				if (CbInputsNormalStateDI1.Text  == "Normally open")
 				{
-					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 10), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
-					writevalue(1, write_addr);
+					BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 10), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
+					writevalue(1, address);
 				}
 			}
 		}
@@ -193,13 +193,13 @@ namespace Caldelio
 			{
 				if (CbInputsNormalStateDI2.Text  == "Normally close")
 				{
-					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 11), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
-					writevalue(0, write_addr);
+					BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 11), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
+					writevalue(0, address);
 				}
 				if (CbInputsNormalStateDI2.Text  == "Normally open")
 				{
-					BacnetFullAddress write_addr = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 11), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
-					writevalue(1, write_addr);
+					BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 11), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);
+					writevalue(1, address);
 				}
 			}
 		}

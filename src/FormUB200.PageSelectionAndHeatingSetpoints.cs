@@ -41,7 +41,7 @@ namespace Caldelio
             if (tabControl1.SelectedIndex == 4)
             {
                 allowwrite = false;
-                inputss();
+                inputs();
                 allowwrite = true;
             }
             if (tabControl1.SelectedIndex == 1)
@@ -71,12 +71,12 @@ namespace Caldelio
                     {
                         // Temperature correction is analog value 2, written as a Real to its
                         // present value.
-                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 2), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
+                        BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 2), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
 
-                        writevalue(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text), bfa);
+                        writevalue(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text), address);
                         // The read-back goes to READDATA[7] and is copied to the box, so the box
                         // shows what the device holds rather than what was typed.
-                        readvalue(7, bfa, "{0:F2}");
+                        readvalue(7, address, "{0:F2}");
                         Tb_Temperature_SetTempCorrection.Text = READDATA[7];
 
                     }
@@ -124,10 +124,10 @@ namespace Caldelio
                     if (((Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) <= Convert.ToDouble(valuemaxreltempcorr))
                                 ^ (Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) < Convert.ToDouble(valueminreltempcorr))))
                     {
-                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 2), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
+                        BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 2), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
 
-                        writevalue(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text), bfa);
-                        readvalue(7, bfa, "{0:F2}");
+                        writevalue(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text), address);
+                        readvalue(7, address, "{0:F2}");
                         Tb_Temperature_SetTempCorrection.Text = READDATA[7];
 
 
@@ -182,10 +182,10 @@ namespace Caldelio
                     if (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99
                                 ^ Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= -200.0)
                     {
-                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 5), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
+                        BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 5), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
 
-                        writevalue(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text), bfa);
-                        readvalue(10, bfa, "{0:F2}");
+                        writevalue(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text), address);
+                        readvalue(10, address, "{0:F2}");
                         Tb_Temperature_SetDayHeatingTemp.Text = READDATA[10];
 
                     }
@@ -231,10 +231,10 @@ namespace Caldelio
                     if (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99
                                 ^ Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= -200.0)
                     {
-                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 5), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
+                        BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 5), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
 
-                        writevalue(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text), bfa);
-                        readvalue(10, bfa, "{0:F2}");
+                        writevalue(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text), address);
+                        readvalue(10, address, "{0:F2}");
                         Tb_Temperature_SetDayHeatingTemp.Text = READDATA[10];
 
                     }
@@ -287,10 +287,10 @@ namespace Caldelio
                     if (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99
                                 ^ Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= -200.0)
                     {
-                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 6), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
+                        BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 6), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
 
-                        writevalue(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text), bfa);
-                        readvalue(11, bfa, "{0:F2}");
+                        writevalue(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text), address);
+                        readvalue(11, address, "{0:F2}");
                         Tb_Temperature_SetNightHeatingTemp.Text = READDATA[11];
 
 
@@ -339,10 +339,10 @@ namespace Caldelio
                     if (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99
                                 ^ Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= -200.0)
                     {
-                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 6), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
+                        BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 6), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
 
-                        writevalue(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text), bfa);
-                        readvalue(11, bfa, "{0:F2}");
+                        writevalue(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text), address);
+                        readvalue(11, address, "{0:F2}");
                         Tb_Temperature_SetNightHeatingTemp.Text = READDATA[11];
 
                     }
@@ -393,10 +393,10 @@ namespace Caldelio
                     if (Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99
                                 ^ Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= -200.0)
                     {
-                        BacnetFullAddress bfa = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 7), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
+                        BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_ANALOG_VALUE, 7), BacnetProperty.PRESENT_VALUE, BacnetValueType.REAL, typeof(Double), -1);
 
-                        writevalue(Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text), bfa);
-                        readvalue(12, bfa, "{0:F2}");
+                        writevalue(Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text), address);
+                        readvalue(12, address, "{0:F2}");
                         Tb_Temperature_SetDepressionHeatingTemp.Text = READDATA[12];
 
                     }

@@ -398,7 +398,7 @@ namespace Caldelio
             if (tabControl1.SelectedIndex == 4)
             {
                 allowwrite = false;
-                inputss();
+                inputs();
                 allowwrite = true;
             }
             /*allowed operatins modes*/
@@ -423,7 +423,7 @@ namespace Caldelio
             result = System.Windows.Forms.MessageBox.Show(message, caption, buttons);
             ReadingTimer.Enabled = true;
         }
-        private void FormUC200_Load(object sender, System.EventArgs e)
+        private void FormUB200_Load(object sender, System.EventArgs e)
         {
             readsettings();
             ReadingTimer.Enabled = true;
@@ -433,7 +433,7 @@ namespace Caldelio
         /// current pass, and only then is the thread aborted. The network layer and device are
         /// released after a second wait, so no request runs on a cleared client.
         /// </summary>
-        private void FormUC200_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
+        private void FormUB200_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
             end = 0;
             System.Threading.Thread.Sleep(1000);
@@ -443,7 +443,7 @@ namespace Caldelio
             thisbacnetClient.NetworkLayer = null;
             thisdevice = null;
         }
-        private void FormUC200_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void FormUB200_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == System.Windows.Forms.Keys.F5)
             {
