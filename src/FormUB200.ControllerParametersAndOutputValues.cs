@@ -85,7 +85,7 @@ namespace Caldelio
                         string text = "Only number (0 -> 6553,5)";
                         string caption = "P band";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result = MessageBox.Show(text, caption, buttons);
+                        MessageBox.Show(text, caption, buttons);
                         Tb_ControllerSettings_Pband.Text = lastvalue;
                     }
                     valuechanged = false;
@@ -96,7 +96,7 @@ namespace Caldelio
                 string text = "Only number (0 -> 65535)";
                 string caption = "P band";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result = MessageBox.Show(text, caption, buttons);
+                MessageBox.Show(text, caption, buttons);
                 Tb_ControllerSettings_Pband.Text = lastvalue;
             }
         }
@@ -123,7 +123,7 @@ namespace Caldelio
                         string text = "Only number (0 -> 6553,5)";
                         string caption = "P band";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result = MessageBox.Show(text, caption, buttons);
+                        MessageBox.Show(text, caption, buttons);
                         Tb_ControllerSettings_Pband.Text = lastvalue;
                     }
                 }
@@ -132,7 +132,7 @@ namespace Caldelio
                     string text = "Only number (0 -> 65535)";
                     string caption = "P band";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
-                    DialogResult result = MessageBox.Show(text, caption, buttons);
+                    MessageBox.Show(text, caption, buttons);
                     Tb_ControllerSettings_Pband.Text = lastvalue;
                 }
                 // Cleared whether the write succeeded, was rejected or threw.
@@ -159,7 +159,7 @@ namespace Caldelio
                         string text = "Only number (0 -> 65535)";
                         string caption = "I const";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result = MessageBox.Show(text, caption, buttons);
+                        MessageBox.Show(text, caption, buttons);
                         Tb_ControllerSettings_Iconst.Text = lastvalue;
                     }
                 }
@@ -169,7 +169,7 @@ namespace Caldelio
                 string text = "Only number (0 -> 65535)";
                 string caption = "I const";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result = MessageBox.Show(text, caption, buttons);
+                MessageBox.Show(text, caption, buttons);
                 Tb_ControllerSettings_Iconst.Text = lastvalue;
             }
             // Runs after the try/catch, so it is cleared for every key, including non-Return keys
@@ -197,7 +197,7 @@ namespace Caldelio
                         string text = "Only number (0 -> 65535)";
                         string caption = "I const";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result = MessageBox.Show(text, caption, buttons);
+                        MessageBox.Show(text, caption, buttons);
                         Tb_ControllerSettings_Iconst.Text = lastvalue;
                     }
                 }
@@ -206,7 +206,7 @@ namespace Caldelio
                     string text = "Only number (0 -> 65535)";
                     string caption = "I const";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
-                    DialogResult result = MessageBox.Show(text, caption, buttons);
+                    MessageBox.Show(text, caption, buttons);
                     Tb_ControllerSettings_Iconst.Text = lastvalue;
                 }
                 valuechanged = false;
@@ -282,7 +282,7 @@ namespace Caldelio
                         string text = "Only number (-199,99 -> +199,99)";
                         string caption = "Temp sensor corr.";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result = MessageBox.Show(text, caption, buttons);
+                        MessageBox.Show(text, caption, buttons);
                         Tb_ControllerSettings_TempSensCorr.Text = lastvalue;
                     }
                 }
@@ -292,7 +292,7 @@ namespace Caldelio
                 string text = "Only number (-199,99 -> +199,99)";
                 string caption = "Temp sensor corr.";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result = MessageBox.Show(text, caption, buttons);
+                MessageBox.Show(text, caption, buttons);
                 Tb_ControllerSettings_TempSensCorr.Text = lastvalue;
             }
         }
@@ -311,7 +311,7 @@ namespace Caldelio
                     string text = "Only number (-199,99 -> +199,99)";
                     string caption = "Temp sensor corr.";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
-                    DialogResult result = MessageBox.Show(text, caption, buttons);
+                    MessageBox.Show(text, caption, buttons);
                     Tb_ControllerSettings_TempSensCorr.Text = lastvalue;
                 }
             }
@@ -320,7 +320,7 @@ namespace Caldelio
                 string text = "Only number (-199,99 -> +199,99)";
                 string caption = "Temp sensor corr.";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result = MessageBox.Show(text, caption, buttons);
+                MessageBox.Show(text, caption, buttons);
                 Tb_ControllerSettings_TempSensCorr.Text = lastvalue;
             }
         }
@@ -355,7 +355,7 @@ namespace Caldelio
                         string text = "Only number (0 -> 100)";
                         string caption = "Only number (0 -> 100)";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result = MessageBox.Show(text, caption, buttons);
+                        MessageBox.Show(text, caption, buttons);
                         Tb_Outputs_ManualOverHeat_Value.Text = lastvalue;
                     }
                 }
@@ -365,7 +365,7 @@ namespace Caldelio
                 string text = "Only number (0 -> 100)";
                 string caption = "Only number (0 -> 100)";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result = MessageBox.Show(text, caption, buttons);
+                MessageBox.Show(text, caption, buttons);
                 Tb_Outputs_ManualOverHeat_Value.Text = lastvalue;
             }
         }
@@ -386,7 +386,7 @@ namespace Caldelio
                     string text = "Only number (0 -> 100)";
                     string caption = "Only number (0 -> 100)";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
-                    DialogResult result = MessageBox.Show(text, caption, buttons);
+                    MessageBox.Show(text, caption, buttons);
                     Tb_Outputs_ManualOverHeat_Value.Text = lastvalue;
                 }
             }
@@ -395,7 +395,7 @@ namespace Caldelio
                 string text = "Only number (0 -> 100)";
                 string caption = "Only number (0 -> 100)";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result = MessageBox.Show(text, caption, buttons);
+                MessageBox.Show(text, caption, buttons);
                 Tb_Outputs_ManualOverHeat_Value.Text = lastvalue;
             }
         }
@@ -418,7 +418,7 @@ namespace Caldelio
                         string text = "Only number (0 -> 100)";
                         string caption = "Only number (0 -> 100)";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result = MessageBox.Show(text, caption, buttons);
+                        MessageBox.Show(text, caption, buttons);
                         Tb_Outputs_ManualOverCool_Value.Text = lastvalue;
                     }
                 }
@@ -428,7 +428,7 @@ namespace Caldelio
                 string text = "Only number (0 -> 100)";
                 string caption = "Only number (0 -> 100)";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result = MessageBox.Show(text, caption, buttons);
+                MessageBox.Show(text, caption, buttons);
                 Tb_Outputs_ManualOverCool_Value.Text = lastvalue;
             }
         }
@@ -448,7 +448,7 @@ namespace Caldelio
                     string text = "Only number (0 -> 100)";
                     string caption = "Only number (0 -> 100)";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
-                    DialogResult result = MessageBox.Show(text, caption, buttons);
+                    MessageBox.Show(text, caption, buttons);
                     Tb_Outputs_ManualOverCool_Value.Text = lastvalue;
                 }
             }
@@ -457,7 +457,7 @@ namespace Caldelio
                 string text = "Only number (0 -> 100)";
                 string caption = "Only number (0 -> 100)";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result = MessageBox.Show(text, caption, buttons);
+                MessageBox.Show(text, caption, buttons);
                 Tb_Outputs_ManualOverCool_Value.Text = lastvalue;
             }
         }
@@ -475,7 +475,6 @@ namespace Caldelio
         {
             if (allowwrite)
             {
-                UI_BACnet.WaitDialog _waitDialog = new UI_BACnet.WaitDialog("Set...");
                 if (ChbManualOverheat.Checked)
                 {
                     BacnetFullAddress address = new BacnetFullAddress(thisdevice, Helpers.GetObjectId(BacnetObject.OBJECT_BINARY_VALUE, 0), BacnetProperty.PRESENT_VALUE, BacnetValueType.ENUMERATED, typeof(int), -1);

@@ -38,7 +38,7 @@ namespace Caldelio
                         string text = "Only number (-199,99 -> +199,99)";
                         string caption = "Only number (-199,99 -> +199,99)";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result = MessageBox.Show(text, caption, buttons);
+                        MessageBox.Show(text, caption, buttons);
                         // Restores the text captured when the field gained focus, so a rejected
                         // entry never stays on screen.
                         Tb_Temperature_SetDepressionHeatingTemp.Text = lastvalue;
@@ -49,7 +49,7 @@ namespace Caldelio
                     string text = "Only number (-199,99 -> +199,99)";
                     string caption = "Only number (-199,99 -> +199,99)";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
-                    DialogResult result = MessageBox.Show(text, caption, buttons);
+                    MessageBox.Show(text, caption, buttons);
                     // A parse failure, or any exception thrown by the write or read, also restores
                     // the focus-time text. This means a failed write leaves the old value
                     // displayed.
@@ -95,7 +95,7 @@ namespace Caldelio
                         string text = "Only number (-199,99 -> +199,99)";
                         string caption = "Only number (-199,99 -> +199,99)";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result = MessageBox.Show(text, caption, buttons);
+                        MessageBox.Show(text, caption, buttons);
                         Tb_Temperature_SetDayCoolingTemp.Text = lastvalue;
                     }
                 }
@@ -105,7 +105,7 @@ namespace Caldelio
                 string text = "Only number (-199,99 -> +199,99)";
                 string caption = "Only number (-199,99 -> +199,99)";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result = MessageBox.Show(text, caption, buttons);
+                MessageBox.Show(text, caption, buttons);
                 Tb_Temperature_SetDayCoolingTemp.Text = lastvalue;
             }
             // Clearing the flag after Return stops the following Leave from writing the same value
@@ -139,7 +139,7 @@ namespace Caldelio
                         string text = "Only number (-199,99 -> +199,99)";
                         string caption = "Only number (-199,99 -> +199,99)";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result = MessageBox.Show(text, caption, buttons);
+                        MessageBox.Show(text, caption, buttons);
                         Tb_Temperature_SetDayCoolingTemp.Text = lastvalue;
                     }
                 }
@@ -148,7 +148,7 @@ namespace Caldelio
                     string text = "Only number (-199,99 -> +199,99)";
                     string caption = "Only number (-199,99 -> +199,99)";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
-                    DialogResult result = MessageBox.Show(text, caption, buttons);
+                    MessageBox.Show(text, caption, buttons);
                     Tb_Temperature_SetDayCoolingTemp.Text = lastvalue;
                 }
             }
@@ -184,7 +184,7 @@ namespace Caldelio
                         string text = "Only number (-199,99 -> +199,99)";
                         string caption = "Only number (-199,99 -> +199,99)";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result = MessageBox.Show(text, caption, buttons);
+                        MessageBox.Show(text, caption, buttons);
                         Tb_Temperature_SetNightCoolingTemp.Text = lastvalue;
                     }
                 }
@@ -194,7 +194,7 @@ namespace Caldelio
                 string text = "Only number (-199,99 -> +199,99)";
                 string caption = "Only number (-199,99 -> +199,99)";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result = MessageBox.Show(text, caption, buttons);
+                MessageBox.Show(text, caption, buttons);
                 Tb_Temperature_SetNightCoolingTemp.Text = lastvalue;
             }
             if (e.KeyCode == Keys.Return)
@@ -222,7 +222,7 @@ namespace Caldelio
                         string text = "Only number (-199,99 -> +199,99)";
                         string caption = "Only number (-199,99 -> +199,99)";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result = MessageBox.Show(text, caption, buttons);
+                        MessageBox.Show(text, caption, buttons);
                         Tb_Temperature_SetNightCoolingTemp.Text = lastvalue;
                     }
                 }
@@ -231,7 +231,7 @@ namespace Caldelio
                     string text = "Only number (-199,99 -> +199,99)";
                     string caption = "Only number (-199,99 -> +199,99)";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
-                    DialogResult result = MessageBox.Show(text, caption, buttons);
+                    MessageBox.Show(text, caption, buttons);
                     Tb_Temperature_SetNightCoolingTemp.Text = lastvalue;
                 }
             }
@@ -266,7 +266,7 @@ namespace Caldelio
                         string text = "Only number (-199,99 -> +199,99)";
                         string caption = "Only number (-199,99 -> +199,99)";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result = MessageBox.Show(text, caption, buttons);
+                        MessageBox.Show(text, caption, buttons);
                         Tb_Temperature_SetDepressionCoolingTemp.Text = lastvalue;
                     }
                 }
@@ -276,7 +276,7 @@ namespace Caldelio
                 string text = "Only number (-199,99 -> +199,99)";
                 string caption = "Only number (-199,99 -> +199,99)";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result = MessageBox.Show(text, caption, buttons);
+                MessageBox.Show(text, caption, buttons);
                 Tb_Temperature_SetDepressionCoolingTemp.Text = lastvalue;
             }
             if (e.KeyCode == Keys.Return)
@@ -304,7 +304,7 @@ namespace Caldelio
                         string text = "Only number (-199,99 -> +199,99)";
                         string caption = "Only number (-199,99 -> +199,99)";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result = MessageBox.Show(text, caption, buttons);
+                        MessageBox.Show(text, caption, buttons);
                         Tb_Temperature_SetDepressionCoolingTemp.Text = lastvalue;
                     }
                 }
@@ -313,7 +313,7 @@ namespace Caldelio
                     string text = "Only number (-199,99 -> +199,99)";
                     string caption = "Only number (-199,99 -> +199,99)";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
-                    DialogResult result = MessageBox.Show(text, caption, buttons);
+                    MessageBox.Show(text, caption, buttons);
                     Tb_Temperature_SetDepressionCoolingTemp.Text = lastvalue;
                 }
             }
@@ -352,7 +352,7 @@ namespace Caldelio
                         string text = "Only number (-199,99 -> 0)";
                         string caption = "Only number (-199,99 -> 0)";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result = MessageBox.Show(text, caption, buttons);
+                        MessageBox.Show(text, caption, buttons);
                         // Restores from the field's own stored value, captured in its Enter
                         // handler.
                         Tb_Temperature_MinRelativeTempCorrection.Text = valueminreltempcorr;
@@ -364,7 +364,7 @@ namespace Caldelio
                 string text = "Only number (-199,99 -> 0)";
                 string caption = "Only number (-199,99 -> 0)";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result = MessageBox.Show(text, caption, buttons);
+                MessageBox.Show(text, caption, buttons);
                 Tb_Temperature_MinRelativeTempCorrection.Text = valueminreltempcorr;
             }
             if (e.KeyCode == Keys.Return)
@@ -392,7 +392,7 @@ namespace Caldelio
                         string text = "Only number (-199,99 -> 0)";
                         string caption = "Only number (-199,99 -> 0)";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result = MessageBox.Show(text, caption, buttons);
+                        MessageBox.Show(text, caption, buttons);
                         Tb_Temperature_MinRelativeTempCorrection.Text = valueminreltempcorr;
                     }
                 }
@@ -401,7 +401,7 @@ namespace Caldelio
                     string text = "Only number (-199,99 -> 0)";
                     string caption = "Only number (-199,99 -> 0)";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
-                    DialogResult result = MessageBox.Show(text, caption, buttons);
+                    MessageBox.Show(text, caption, buttons);
                     Tb_Temperature_MinRelativeTempCorrection.Text = valueminreltempcorr;
                 }
             }
@@ -444,7 +444,7 @@ namespace Caldelio
                         string text = "Only number (0 -> 199,99)";
                         string caption = "Only number (0 -> 199,99)";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result = MessageBox.Show(text, caption, buttons);
+                        MessageBox.Show(text, caption, buttons);
                         Tb_Temperature_MaxRelativeTempCorrection.Text = valuemaxreltempcorr;
                     }
                 }
@@ -454,7 +454,7 @@ namespace Caldelio
                 string text = "Only number (0 -> 199,99)";
                 string caption = "Only number (0 -> 199,99)";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result = MessageBox.Show(text, caption, buttons);
+                MessageBox.Show(text, caption, buttons);
                 Tb_Temperature_MaxRelativeTempCorrection.Text = valuemaxreltempcorr;
             }
             if (e.KeyCode == Keys.Return)
@@ -482,7 +482,7 @@ namespace Caldelio
                         string text = "Only number (0 -> 199,99)";
                         string caption = "Only number (0 -> 199,99)";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result = MessageBox.Show(text, caption, buttons);
+                        MessageBox.Show(text, caption, buttons);
                         Tb_Temperature_MaxRelativeTempCorrection.Text = valuemaxreltempcorr;
                     }
                 }
@@ -491,7 +491,7 @@ namespace Caldelio
                     string text = "Only number (0 -> 199,99)";
                     string caption = "Only number (0 -> 199,99)";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
-                    DialogResult result = MessageBox.Show(text, caption, buttons);
+                    MessageBox.Show(text, caption, buttons);
                     Tb_Temperature_MaxRelativeTempCorrection.Text = valuemaxreltempcorr;
                 }
             }
@@ -530,7 +530,7 @@ namespace Caldelio
                         string text = "Only number (-199,99 -> +199,99)";
                         string caption = "Only number (-199,99 -> +199,99)";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result = MessageBox.Show(text, caption, buttons);
+                        MessageBox.Show(text, caption, buttons);
                         Tb_Temperature_MinUserSettingsTemp.Text = lastvalue;
                     }
                 }
@@ -540,7 +540,7 @@ namespace Caldelio
                 string text = "Only number (-199,99 -> +199,99)";
                 string caption = "Only number (-199,99 -> +199,99)";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result = MessageBox.Show(text, caption, buttons);
+                MessageBox.Show(text, caption, buttons);
                 Tb_Temperature_MinUserSettingsTemp.Text = lastvalue;
             }
             if (e.KeyCode == Keys.Return)
@@ -568,7 +568,7 @@ namespace Caldelio
                         string text = "Only number (-199,99 -> +199,99)";
                         string caption = "Only number (-199,99 -> +199,99)";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result = MessageBox.Show(text, caption, buttons);
+                        MessageBox.Show(text, caption, buttons);
                         Tb_Temperature_MinUserSettingsTemp.Text = lastvalue;
                     }
                 }
@@ -577,7 +577,7 @@ namespace Caldelio
                     string text = "Only number (-199,99 -> +199,99)";
                     string caption = "Only number (-199,99 -> +199,99)";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
-                    DialogResult result = MessageBox.Show(text, caption, buttons);
+                    MessageBox.Show(text, caption, buttons);
                     Tb_Temperature_MinUserSettingsTemp.Text = lastvalue;
                 }
             }

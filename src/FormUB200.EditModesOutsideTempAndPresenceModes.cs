@@ -169,7 +169,7 @@ namespace Caldelio
                         string message = ("Only number (-199,99 -> +199,99)");
                         string caption = ("Only number (-199,99 -> +199,99)");
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result = MessageBox.Show(message, caption, buttons);
+                        MessageBox.Show(message, caption, buttons);
                         // On an out-of-range value, the box goes back to the text saved on Enter.
                         TbOutsideTemp.Text = lastvalue;
                     }
@@ -183,7 +183,7 @@ namespace Caldelio
                 string message = ("Only number (-199,99 -> +199,99)");
                 string caption = ("Only number (-199,99 -> +199,99)");
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result = MessageBox.Show(message, caption, buttons);
+                MessageBox.Show(message, caption, buttons);
                 // After a parse failure, the text saved when the box gained focus is restored.
                 TbOutsideTemp.Text = lastvalue;
             }
@@ -222,7 +222,7 @@ namespace Caldelio
                     string message = ("Only number (-199,99 -> +199,99)");
                     string caption = ("Only number (-199,99 -> +199,99)");
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
-                    DialogResult result = MessageBox.Show(message, caption, buttons);
+                    MessageBox.Show(message, caption, buttons);
                     // An out-of-range value is replaced by the text saved on Enter.
                     TbOutsideTemp.Text = lastvalue;
                 }
@@ -232,7 +232,7 @@ namespace Caldelio
                 string message = ("Only number (-199,99 -> +199,99)");
                 string caption = ("Only number (-199,99 -> +199,99)");
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result = MessageBox.Show(message, caption, buttons);
+                MessageBox.Show(message, caption, buttons);
                 // Non-numeric or empty text is replaced by the text saved on Enter.
                 TbOutsideTemp.Text = lastvalue;
             }

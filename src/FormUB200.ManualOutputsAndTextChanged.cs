@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using ESG.RcWare.SCADA.Runtime.Drivers.BACNet.Client;
-using UI_BACnet;
 
 namespace Caldelio
 {
@@ -10,7 +9,6 @@ namespace Caldelio
         private void ChbManualOverCool_CheckedChanged(object sender, EventArgs e)
         {
             BacnetFullAddress address;
-            WaitDialog sdialog = new WaitDialog("Set...");
             if (allowwrite)
             {
                 // Nothing reaches the device while allowwrite is false, so a Checked change made

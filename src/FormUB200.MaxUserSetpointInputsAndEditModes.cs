@@ -30,8 +30,7 @@ namespace Caldelio
 						string message = "Only number (-199,99 -> +199,99)";
 						string caption = "Only number (-199,99 -> +199,99)";
 						MessageBoxButtons buttons = MessageBoxButtons.OK;
-						DialogResult result;
-						result = MessageBox.Show(message, caption, buttons);
+						MessageBox.Show(message, caption, buttons);
 						// A rejected value restores the text captured on Enter, so the box never
 						// keeps a number that was not written.
 						Tb_Temperature_MaxUserSettingsTemp.Text = lastvalue;
@@ -48,8 +47,7 @@ namespace Caldelio
 				string message = "Only number (-199,99 -> +199,99)";
 				string caption = "Only number (-199,99 -> +199,99)";
 				MessageBoxButtons buttons = MessageBoxButtons.OK;
-				DialogResult result;
-				result = MessageBox.Show(message, caption, buttons);
+				MessageBox.Show(message, caption, buttons);
     		Tb_Temperature_MaxUserSettingsTemp.Text = lastvalue;
 			}
 			// This is cleared only on Return, so a Leave that follows a Return skips a second
@@ -83,8 +81,7 @@ namespace Caldelio
 						string message = "Only number (-199,99 -> +199,99)";
 						string caption = "Only number (-199,99 -> +199,99)";
 						MessageBoxButtons buttons = MessageBoxButtons.OK;
-						DialogResult result;
-						result = MessageBox.Show(message, caption, buttons);
+						MessageBox.Show(message, caption, buttons);
 						Tb_Temperature_MaxUserSettingsTemp.Text = lastvalue;
 					}
 					
@@ -96,8 +93,7 @@ namespace Caldelio
 				string message = "Only number (-199,99 -> +199,99)";
 				string caption = "Only number (-199,99 -> +199,99)";
 				MessageBoxButtons buttons = MessageBoxButtons.OK;
-				DialogResult result;
-				result = MessageBox.Show(message, caption, buttons);
+				MessageBox.Show(message, caption, buttons);
     		Tb_Temperature_MaxUserSettingsTemp.Text = lastvalue;
 				
 			}

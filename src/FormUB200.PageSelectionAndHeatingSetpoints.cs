@@ -85,23 +85,19 @@ namespace Caldelio
                         string message = "Only number (" + valueminreltempcorr + " ->" + valuemaxreltempcorr + ")";
                         string title = "Value out of range";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result;
-
-                        result = MessageBox.Show(message, title, buttons);
+                        MessageBox.Show(message, title, buttons);
                         // lastvalue is captured in the Enter handler. Restoring it undoes the
                         // rejected edit.
                         Tb_Temperature_SetTempCorrection.Text = lastvalue;
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 string message = "Only number (" + valueminreltempcorr + " ->" + valuemaxreltempcorr + ")";
                 string title = "Value out of range";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result;
-
-                result = MessageBox.Show(message, title, buttons);
+                MessageBox.Show(message, title, buttons);
                 Tb_Temperature_SetTempCorrection.Text = lastvalue;
             }
             // Only Enter clears it, so the following Leave does not write the same value again.
@@ -137,23 +133,19 @@ namespace Caldelio
                         string message = "Only number (" + valueminreltempcorr + " ->" + valuemaxreltempcorr + ")";
                         string title = "Value out of range";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result;
-
-                        result = MessageBox.Show(message, title, buttons);
+                        MessageBox.Show(message, title, buttons);
                         Tb_Temperature_SetTempCorrection.Text = lastvalue;
                     }
 
 
 
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     string message = "Only number (" + valueminreltempcorr + " ->" + valuemaxreltempcorr + ")";
                     string title = "Value out of range";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
-                    DialogResult result;
-
-                    result = MessageBox.Show(message, title, buttons);
+                    MessageBox.Show(message, title, buttons);
                     Tb_Temperature_SetTempCorrection.Text = lastvalue;
                 }
             }
@@ -194,9 +186,7 @@ namespace Caldelio
                         string message = "Only number (-199,99 -> +199,99)";
                         string title = "Only number (-199,99 -> +199,99)";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result;
-
-                        result = MessageBox.Show(message, title, buttons);
+                        MessageBox.Show(message, title, buttons);
                         Tb_Temperature_SetDayHeatingTemp.Text = lastvalue;
                     }
 
@@ -204,14 +194,12 @@ namespace Caldelio
 
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 string message = "Only number (-199,99 -> +199,99)";
                 string title = "Only number (-199,99 -> +199,99)";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result;
-
-                result = MessageBox.Show(message, title, buttons);
+                MessageBox.Show(message, title, buttons);
                 Tb_Temperature_SetDayHeatingTemp.Text = lastvalue;
             }
             if (e.KeyCode == Keys.Enter)
@@ -243,23 +231,19 @@ namespace Caldelio
                         string message = "Only number (-199,99 -> +199,99)";
                         string title = "Only number (-199,99 -> +199,99)";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result;
-
-                        result = MessageBox.Show(message, title, buttons);
+                        MessageBox.Show(message, title, buttons);
                         Tb_Temperature_SetDayHeatingTemp.Text = lastvalue;
                     }
 
 
 
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     string message = "Only number (-199,99 -> +199,99)";
                     string title = "Only number (-199,99 -> +199,99)";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
-                    DialogResult result;
-
-                    result = MessageBox.Show(message, title, buttons);
+                    MessageBox.Show(message, title, buttons);
                     Tb_Temperature_SetDayHeatingTemp.Text = lastvalue;
                 }
             }
@@ -300,9 +284,7 @@ namespace Caldelio
                         string message = "Only number (-199,99 -> +199,99)";
                         string title = "Only number (-199,99 -> +199,99)";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result;
-
-                        result = MessageBox.Show(message, title, buttons);
+                        MessageBox.Show(message, title, buttons);
                         Tb_Temperature_SetNightHeatingTemp.Text = lastvalue;
                     }
 
@@ -310,14 +292,12 @@ namespace Caldelio
 
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 string message = "Only number (-199,99 -> +199,99)";
                 string title = "Only number (-199,99 -> +199,99)";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result;
-
-                result = MessageBox.Show(message, title, buttons);
+                MessageBox.Show(message, title, buttons);
                 Tb_Temperature_SetNightHeatingTemp.Text = lastvalue;
             }
             if (e.KeyCode == Keys.Enter)
@@ -351,23 +331,19 @@ namespace Caldelio
                         string message = "Only number (-199,99 -> +199,99)";
                         string title = "Only number (-199,99 -> +199,99)";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result;
-
-                        result = MessageBox.Show(message, title, buttons);
+                        MessageBox.Show(message, title, buttons);
                         Tb_Temperature_SetNightHeatingTemp.Text = lastvalue;
                     }
 
 
 
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     string message = "Only number (-199,99 -> +199,99)";
                     string title = "Only number (-199,99 -> +199,99)";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
-                    DialogResult result;
-
-                    result = MessageBox.Show(message, title, buttons);
+                    MessageBox.Show(message, title, buttons);
                     Tb_Temperature_SetNightHeatingTemp.Text = lastvalue;
                 }
             }
@@ -405,9 +381,7 @@ namespace Caldelio
                         string message = "Only number (-199,99 -> +199,99)";
                         string title = "Only number (-199,99 -> +199,99)";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
-                        DialogResult result;
-
-                        result = MessageBox.Show(message, title, buttons);
+                        MessageBox.Show(message, title, buttons);
                         Tb_Temperature_SetDepressionHeatingTemp.Text = lastvalue;
                     }
 
@@ -415,14 +389,12 @@ namespace Caldelio
 
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 string message = "Only number (-199,99 -> +199,99)";
                 string title = "Only number (-199,99 -> +199,99)";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result;
-
-                result = MessageBox.Show(message, title, buttons);
+                MessageBox.Show(message, title, buttons);
                 Tb_Temperature_SetDepressionHeatingTemp.Text = lastvalue;
             }
             if (e.KeyCode == Keys.Enter)

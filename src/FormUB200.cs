@@ -265,8 +265,7 @@ namespace Caldelio
             // The background thread is started before the form is shown. All network access goes
             // through it, using the readbuffer and writebuffer flags. The UI thread only sets a
             // request and waits.
-            System.Threading.ThreadStart ts0 = new System.Threading.ThreadStart(readdata);
-            thread = new System.Threading.Thread(ts0);
+            thread = new System.Threading.Thread(readdata);
             thread.Start();
         }
 
@@ -419,8 +418,7 @@ namespace Caldelio
             string message = "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.";
             string caption = "Writing to EEPROM finished";
             System.Windows.Forms.MessageBoxButtons buttons = System.Windows.Forms.MessageBoxButtons.OK;
-            System.Windows.Forms.DialogResult result;
-            result = System.Windows.Forms.MessageBox.Show(message, caption, buttons);
+            System.Windows.Forms.MessageBox.Show(message, caption, buttons);
             ReadingTimer.Enabled = true;
         }
         private void FormUB200_Load(object sender, System.EventArgs e)
