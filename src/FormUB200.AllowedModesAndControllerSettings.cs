@@ -116,7 +116,7 @@ namespace Caldelio
         }
 
         /// <summary>
-        /// Checked writes 1 to binary_value 3 and unchecked writes 0. The object gets a write every
+        /// Checked writes 1 to binary value 3 and unchecked writes 0. The object gets a write every
         /// time the button changes state, whether or not the value on the device differs.
         /// </summary>
         private void Rb_ControllerSettings_TempCorr_Absolute_CheckedChanged(object sender, EventArgs e)
@@ -137,7 +137,7 @@ namespace Caldelio
         }
 
         /// <summary>
-        /// Checked writes 1 to binary_value 4 and unchecked writes 0, the same scheme as the other
+        /// Checked writes 1 to binary value 4 and unchecked writes 0, the same scheme as the other
         /// settings radio buttons.
         /// </summary>
         private void Rb_ControllerSettings_ValveExcercise_ON_CheckedChanged(object sender, EventArgs e)
@@ -158,8 +158,8 @@ namespace Caldelio
         }
 
         /// <summary>
-        /// This is a checkbox, so it raises one event per toggle. The checked state maps directly
-        /// to 1 or 0 on binary_value 5.
+        /// Only this button of the pair has a handler, so it raises one event per toggle. The
+        /// checked state maps directly to 1 or 0 on binary value 5.
         /// </summary>
         private void Chb_ControllerSettings_Valvepolarity_NO_CheckedChanged(object sender, EventArgs e)
         {
@@ -179,7 +179,7 @@ namespace Caldelio
         }
 
         /// <summary>
-        /// Checked writes 1 to binary_value 6 and unchecked writes 0.
+        /// Checked writes 1 to binary value 6 and unchecked writes 0.
         /// </summary>
         private void Rb_ControllerSettings_ResetTempCorrection_Enable_CheckedChanged(object sender, EventArgs e)
         {
@@ -199,7 +199,7 @@ namespace Caldelio
         }
 
         /// <summary>
-        /// Checked writes 1 to binary_value 7 and unchecked writes 0.
+        /// Checked writes 1 to binary value 7 and unchecked writes 0.
         /// </summary>
         private void Chb_ControllerSettings_RegulationType_PI_CheckedChanged(object sender, EventArgs e)
         {
@@ -219,7 +219,7 @@ namespace Caldelio
         }
 
         /// <summary>
-        /// From here on the bits go to a different status word, analog_value 19, with 24 as the
+        /// From here on the bits go to a different status word, analog value 19, with 24 as the
         /// third argument instead of 25. Bit 0 (mask 1) holds heating only. As in the presence
         /// handlers, the mode object gets 1 before the bit changes.
         /// </summary>

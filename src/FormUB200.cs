@@ -293,8 +293,8 @@ namespace Caldelio
             readvalue(0, bacnetaddress, "{0:F0}");
 
             // READDATA[0] is filled by the background thread during readvalue. If the read fails
-            // or the user declines to retry, it keeps its old content, and none of the model
-            // branches below match.
+            // and the user declines to retry, it holds what the failed read gave, and none of the
+            // model branches below match.
             TbModulHexa.Text = READDATA[0];
             // The first pair of codes only switches the caption between UB200 and UB100. The
             // second, separate if-chain handles the R- models. At most one of the four codes can
