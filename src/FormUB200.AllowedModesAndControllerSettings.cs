@@ -1,5 +1,3 @@
-#undef DEBUG
-
 using System;
 using System.Windows.Forms;
 
